@@ -1,0 +1,23 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ObviTro.View.Controls
+{
+    using System.Windows;
+    using System.Windows.Controls;
+
+
+    /// <summary>
+    /// Draws nothing of its own; its whole look comes from the template its style supplies.
+    /// </summary>
+    public class CrosshairAxisIndicator : Control
+    {
+        static CrosshairAxisIndicator()
+        {
+        }
+
+        public CrosshairAxisIndicator()
+        {
+        }
+    }
+}

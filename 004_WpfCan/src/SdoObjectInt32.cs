@@ -1,0 +1,75 @@
+using System;
+
+namespace WpfCan
+{
+    /// <summary>
+    /// This class wraps a int32 variable and is used to transmit over sdo
+    /// </summary>
+    public class SdoObjectInt32 : SdoObject
+    {
+        private int _value;
+
+        public SdoObjectInt32(int index, int subindex, ReadMode readMode = ReadMode.Manual, WriteMode writeMode = WriteMode.Never, string name = "") : base(SdoObjectType.Int32, index, subindex, readMode, writeMode, name)
+        {
+        }
+
+        public int Value
+        {
+            get
+            {
+                return _value;
+            }
+            // Handlers run before _value is stored, so Value still returns the old number inside
+            // them. An equal assignment raises ValueChangedFromApp with false.
+            set
+            {
+                if (value != _value)
+                {
+                    RaisePropertyChangedEvent("Value", null);
+                    RaiseValueChangedEvent("Value", Value, value);
+                    RaiseValueChangedFromAppEvent(true);
+                }
+                else
+                    RaiseValueChangedFromAppEvent(false);
+                _value = value;
+            }
+        }
+
+        /// <summary>
+        /// Bus-side update raises no ValueChangedFromApp, so reading never triggers a write.
+        /// PropertyChanged is raised on every call.
+        /// </summary>
+        public void SetNewReadResult(int newVal)
+        {
+            if (newVal != _value)
+            {
+                RaiseValueChangedEvent("Value", Value, newVal);                
+            }
+            _value = newVal;
+            RaisePropertyChangedEvent("Value", null);
+        }
+
+        public int Read()
+        {
+            ISyncValueController sync = Controller;
+            
+            return 0;
+        }
+
+        public int ReadImmediate()
+        {
+            Controller.ReadImmediate(this);
+            return Value;
+        }
+
+        /// <summary>
+        /// Skips the setter, so nothing is queued and ValueChanged is not raised.
+        /// </summary>
+        public void WriteImmediate (int v)
+        {
+            _value = v;
+            Controller.WriteImmediate(this);
+            RaisePropertyChangedEvent("Value", null);
+        }
+    }
+}
