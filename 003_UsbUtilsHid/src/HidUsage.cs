@@ -1,7 +1,5 @@
 using Microsoft.Win32.SafeHandles;
-using PInvoke;
 using System;
-using static PInvoke.Hid;
 
 namespace UsbUtils.Hid
 {

@@ -9,6 +9,59 @@ namespace UsbUtils.Hid
     {
         private Dictionary<UsagePageCode, Dictionary<uint, HidUsage>> usages;
 
+        /// <summary>
+        /// Fills the map with every usage of every page in UsagePages.
+        /// </summary>
+        public HidUsageLibrary()
+        {
+            usages = new Dictionary<UsagePageCode, Dictionary<uint, HidUsage>>();
+            IReadOnlyDictionary<uint, HidUsage>[] pages =
+            {
+                new UsagePageArcade().UsageById,
+                new UsagePageAuxiliaryDisplay().UsageById,
+                new UsagePageBarCodeScanner().UsageById,
+                new UsagePageBatterySystem().UsageById,
+                new UsagePageBrailleDisplay().UsageById,
+                new UsagePageButton().UsageById,
+                new UsagePageCameraControl().UsageById,
+                new UsagePageConsumer().UsageById,
+                new UsagePageDigitizer().UsageById,
+                new UsagePageEyeAndHeadTrackers().UsageById,
+                new UsagePageFastIdentityOnlineAlliance().UsageById,
+                new UsagePageGameControls().UsageById,
+                new UsagePageGenericDesktopControls().UsageById,
+                new UsagePageGenericDeviceControls().UsageById,
+                new UsagePageHaptics().UsageById,
+                new UsagePageLeds().UsageById,
+                new UsagePageLightingAndIllumination().UsageById,
+                new UsagePageMagneticStripeReadingMsrDevices().UsageById,
+                new UsagePageMedicalInstruments().UsageById,
+                new UsagePageMonitor().UsageById,
+                new UsagePageMonitorEnumeratedValues().UsageById,
+                new UsagePageMonitorReserved().UsageById,
+                new UsagePageOrdinal().UsageById,
+                new UsagePagePhysicalInputDevice().UsageById,
+                new UsagePagePowerDevice().UsageById,
+                new UsagePageReservedPointOfSale().UsageById,
+                new UsagePageSensor().UsageById,
+                new UsagePageSimulationControls().UsageById,
+                new UsagePageSoc().UsageById,
+                new UsagePageSportControls().UsageById,
+                new UsagePageTelephony().UsageById,
+                new UsagePageUnicode().UsageById,
+                new UsagePageVesaVirtualControls().UsageById,
+                new UsagePageVrControls().UsageById,
+                new UsagePageWeighingDevices().UsageById,
+            };
+            foreach (IReadOnlyDictionary<uint, HidUsage> page in pages)
+            {
+                foreach (HidUsage usage in page.Values)
+                {
+                    AddUsage(usage);
+                }
+            }
+        }
+
 
         /// <summary>
         /// The first usage registered for a page and number wins. Later duplicates are silently

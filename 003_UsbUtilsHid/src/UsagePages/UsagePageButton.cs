@@ -1,4 +1,3 @@
-using PInvoke;
 using System.Collections.Generic;
 
 namespace UsbUtils.Hid.UsagePages

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 using UsbUtils.Hid.Enums;
 
-using static UsbUtils.Hid.UsagePages.UsagePageHelper;
 using static UsbUtils.Hid.Enums.UsagePageCode;
 
 namespace UsbUtils.Hid.UsagePages {

@@ -13,7 +13,7 @@ namespace UsbUtils.Hid.UsagePages
     /// selectors. No initializer reads another field of this class, so moving a declaration changes
     /// only where it sits in the file.
     /// </summary>
-    public class UsagePageSensor
+    public partial class UsagePageSensor
     {
         /// <summary>
         /// The entries below never read this field; each one passes UsagePageCode.Sensor itself, so

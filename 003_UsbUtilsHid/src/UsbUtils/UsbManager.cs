@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using static UsbUtils.UsbManager;
-using static PInvoke.Hid;
 using System.Linq;
 using UsbUtils.Hid;
 
