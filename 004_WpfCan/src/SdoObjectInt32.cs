@@ -52,8 +52,8 @@ namespace WpfCan
         public int Read()
         {
             ISyncValueController sync = Controller;
-            
-            return 0;
+            sync.ReadImmediate(this);
+            return Value;
         }
 
         public int ReadImmediate()
