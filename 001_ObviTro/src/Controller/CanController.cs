@@ -190,7 +190,13 @@ namespace ObviTro.Controller
             }
             foreach (var device in _canDeviceModel.CanNodes)
             {
+                device.FxMasterGain.Value = (ushort)gain;
             }
+        }
+
+        public void ResetNode(int nodeId)
+        {
+            _canDeviceModel.CanOpen.SendNmt(nodeId, NmtCommands.ResetNode);
         }
 
         public void ResetAllNodes()

@@ -14,6 +14,7 @@ namespace ObviTro.View.Controls
     {
         static CrosshairAxisIndicator()
         {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(CrosshairAxisIndicator), new FrameworkPropertyMetadata(typeof(CrosshairAxisIndicator)));
         }
 
         public CrosshairAxisIndicator()

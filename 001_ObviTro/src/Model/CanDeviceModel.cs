@@ -1,0 +1,149 @@
+using System.Collections.Generic;
+using System.Linq;
+using VelmetoElektronik.Communication;
+using WpfHelper;
+
+namespace ObviTro.Model
+{
+    /// <summary>
+    /// The CAN side of one device: its gateway and the nodes found behind it. The device settings
+    /// read from the nodes and write to every node.
+    /// </summary>
+    public class CanDeviceModel : ObservableObject
+    {
+        bool _inconsistentDeviceTypes;
+
+        public CanDeviceModel(string hidDevicePath, string serialNumber)
+        {
+            HidDevicePath = hidDevicePath;
+            SerialNumber = serialNumber;
+            CanNodes = new List<CanNodeModel>();
+            GripTypes = new Dictionary<int, string>
+            {
+                { 0, "Grip type 0" },
+                { 1, "Grip type 1" },
+                { 2, "Grip type 2" },
+                { 3, "Grip type 3" }
+            };
+        }
+
+        public string HidDevicePath { get; }
+        public string SerialNumber { get; }
+        public CanOpen CanOpen { get; set; }
+        public List<CanNodeModel> CanNodes { get; }
+
+        /// <summary>
+        /// Grip type codes as the nodes store them, with their names.
+        /// </summary>
+        public Dictionary<int, string> GripTypes { get; }
+
+        /// <summary>
+        /// Read results of the node are raised under the device setting they belong to. The SDO
+        /// setters raise before they store, so the setters below raise again afterwards.
+        /// </summary>
+        public void AddNode(CanNodeModel node)
+        {
+            CanNodes.Add(node);
+            AddChainedProperty(node.BEHDeviceType, "Value", nameof(IsJoystick));
+            AddChainedProperty(node.GripType, "Value", nameof(SelectedGripType));
+            AddChainedProperty(node.DirectXModeEnabled, "Value", nameof(IsDirectXEnabled));
+            AddChainedProperty(node.DirectXModeSupported, "Value", nameof(IsDirectXSupported));
+            AddChainedProperty(node.FxMasterGain, "Value", nameof(FxMasterGain));
+            AddChainedProperty(node.SpringMasterGain, "Value", nameof(SpringMasterGain));
+        }
+
+        public bool InconsistentDeviceTypes
+        {
+            get
+            {
+                return _inconsistentDeviceTypes;
+            }
+            set
+            {
+                _inconsistentDeviceTypes = value;
+                RaisePropertyChangedEvent(nameof(InconsistentDeviceTypes));
+            }
+        }
+
+        public bool IsJoystick
+        {
+            get { return CanNodes.Count > 0 && CanNodes.All(n => n.BEHDeviceType.Value == CanNodeModel.JOYSTICK_DEVICE_TYPE); }
+        }
+
+        public bool IsDirectXSupported
+        {
+            get { return CanNodes.Count > 0 && CanNodes.All(n => n.DirectXModeSupported.Value != 0); }
+        }
+
+        public bool IsDirectXEnabled
+        {
+            get
+            {
+                return CanNodes.Count > 0 && CanNodes.All(n => n.DirectXModeEnabled.Value != 0);
+            }
+            set
+            {
+                foreach (CanNodeModel node in CanNodes.ToList())
+                {
+                    node.DirectXModeEnabled.Value = (ushort)(value ? 1 : 0);
+                }
+                RaisePropertyChangedEvent(nameof(IsDirectXEnabled));
+            }
+        }
+
+        public ushort FxMasterGain
+        {
+            get
+            {
+                return CanNodes.Count > 0 ? CanNodes[0].FxMasterGain.Value : (ushort)0;
+            }
+            set
+            {
+                foreach (CanNodeModel node in CanNodes.ToList())
+                {
+                    node.FxMasterGain.Value = value;
+                }
+                RaisePropertyChangedEvent(nameof(FxMasterGain));
+            }
+        }
+
+        public ushort SpringMasterGain
+        {
+            get
+            {
+                return CanNodes.Count > 0 ? CanNodes[0].SpringMasterGain.Value : (ushort)0;
+            }
+            set
+            {
+                foreach (CanNodeModel node in CanNodes.ToList())
+                {
+                    node.SpringMasterGain.Value = value;
+                }
+                RaisePropertyChangedEvent(nameof(SpringMasterGain));
+            }
+        }
+
+        /// <summary>
+        /// The name of the first node's grip type; null while it has none of the known codes. Set
+        /// puts the named code into every node's GripType, which ApplyGripType then writes.
+        /// </summary>
+        public string SelectedGripType
+        {
+            get
+            {
+                return CanNodes.Count > 0 && GripTypes.TryGetValue(CanNodes[0].GripType.Value, out string name) ? name : null;
+            }
+            set
+            {
+                foreach (KeyValuePair<int, string> gripType in GripTypes.Where(g => g.Value == value))
+                {
+                    foreach (CanNodeModel node in CanNodes.ToList())
+                    {
+                        node.GripType.Value = (ushort)gripType.Key;
+                    }
+                }
+                RaisePropertyChangedEvent(nameof(SelectedGripType));
+            }
+        }
+    }
+}

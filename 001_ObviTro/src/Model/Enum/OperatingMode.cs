@@ -1,0 +1,8 @@
+namespace ObviTro.Model.Enum
+{
+    public enum OperatingMode
+    {
+        CLS2SimMode,
+        DirectXMode
+    }
+}

@@ -1,0 +1,12 @@
+using ObviTro.View.Controls;
+
+namespace ObviTro.View
+{
+    public partial class MainWindow : MultiContentSlotWindow
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+    }
+}
