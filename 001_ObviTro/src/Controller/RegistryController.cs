@@ -82,6 +82,7 @@ namespace ObviTro.Controller
 
             RegistryKey regInstance = FindDeviceInstanceInRegistry(device.DirectInputDeviceModel);
             device.RegistryDeviceModel.AxisList.Clear();
+            device.RegistryDeviceModel.AxisModelByDInputId.Clear();
 
             try
             {
