@@ -15,8 +15,8 @@ namespace ObviTro.Tests
             using (var joystick = new TestJoystick())
             {
                 var calibration = new CalibrationController();
-                using (var controller = joystick.Connect(calibration))
                 {
+                    joystick.Connect(calibration);
                     var model = joystick.Model.CalibrationModel;
                     var view = new AxisCalibrationViewModel(model, calibration);
                     joystick.Send(500, 600, 300, 0, 0);
@@ -38,7 +38,7 @@ namespace ObviTro.Tests
                     Assert.Equal(new[] { 100, 450, 950 }, new[] { view.CalibMin, view.CalibCenter, view.CalibMax });
 
                     calibration.SaveCurrentAxisCalibration();
-                    using (RegistryKey x = Registry.CurrentUser.OpenSubKey(TestJoystick.AxesKeyPath + @"\0"))
+                    using (RegistryKey x = Registry.CurrentUser.OpenSubKey(joystick.AxesKeyPath + @"\0"))
                     {
                         var saved = RegistryAxisCalibration.FromBytes((byte[])x.GetValue("Calibration"));
                         Assert.Equal(new[] { 100, 450, 950 }, new[] { saved.Min, saved.Center, saved.Max });
@@ -56,7 +56,7 @@ namespace ObviTro.Tests
                     Assert.Empty(model.CalibrationQueue);
 
                     // Reading the device's calibration again finds the saved axis.
-                    controller.RegistryController.ReadAndCompleteCalibration(joystick.Model);
+                    joystick.Controller.RegistryController.ReadAndCompleteCalibration(joystick.Model);
                     var x0 = joystick.Model.RegistryDeviceModel.AxisModelByDInputId[0].Calibration;
                     Assert.Equal(new[] { 100, 450, 950 }, new[] { x0.Min, x0.Center, x0.Max });
                     Assert.Equal(3, joystick.Model.RegistryDeviceModel.AxisList.Count);
@@ -70,8 +70,8 @@ namespace ObviTro.Tests
             using (var joystick = new TestJoystick())
             {
                 var calibration = new CalibrationController();
-                using (var controller = joystick.Connect(calibration))
                 {
+                    joystick.Connect(calibration);
                     var model = joystick.Model.CalibrationModel;
                     var view = new AxisCalibrationViewModel(model, calibration);
                     joystick.Send(500, 600, 300, 0, 0);

@@ -12,8 +12,8 @@ namespace ObviTro.Tests
         public void ConnectingBuildsTheDeviceAxesFromHidDirectInputAndRegistry()
         {
             using (var joystick = new TestJoystick())
-            using (var controller = joystick.Connect())
             {
+                joystick.Connect();
                 Assert.Equal("VID_7E57&PID_0042", joystick.Model.DirectInputDeviceModel.TypeName);
                 Assert.Equal(5, joystick.Model.DirectInputDeviceModel.AxisRegistryIdByCombinedHidUsage[0x00010035]);
                 Assert.True(joystick.DirectInputDevice.IsAcquired);
@@ -28,7 +28,6 @@ namespace ObviTro.Tests
                 Assert.Equal(new[] { 0, 1, 5 }, joystick.Model.RegistryDeviceModel.AxisList.Select(a => a.AxisNumber).OrderBy(n => n));
                 Assert.Equal(511, joystick.Model.RegistryDeviceModel.AxisModelByDInputId[5].Calibration.Center);
                 Assert.Equal(3, joystick.Model.DeviceAxes.Count);
-                controller.CloseConnections();
             }
         }
 
@@ -36,23 +35,21 @@ namespace ObviTro.Tests
         public void ExistingRegistryAxesAreReadAndOnlyAxesWithAnEntryStay()
         {
             using (var joystick = new TestJoystick(withCalibrationKey: false))
-            using (var controller = joystick.Connect())
             {
+                joystick.Connect();
                 // Without a calibration key nothing can be read or added, so no axis stays.
                 Assert.Empty(joystick.Model.DeviceAxes);
             }
             using (var joystick = new TestJoystick())
             {
-                using (var axis = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(TestJoystick.AxesKeyPath + @"\1"))
+                using (var axis = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(joystick.AxesKeyPath + @"\1"))
                 {
                     axis.SetValue("Calibration", new Model.Registry.RegistryAxisCalibration { Min = 10, Center = 400, Max = 900 }.ToBytes());
                 }
-                using (var controller = joystick.Connect())
-                {
-                    var y = joystick.Model.RegistryDeviceModel.AxisModelByDInputId[1].Calibration;
-                    Assert.Equal(new[] { 10, 400, 900 }, new[] { y.Min, y.Center, y.Max });
-                    Assert.Equal(3, joystick.Model.DeviceAxes.Count);
-                }
+                joystick.Connect();
+                var y = joystick.Model.RegistryDeviceModel.AxisModelByDInputId[1].Calibration;
+                Assert.Equal(new[] { 10, 400, 900 }, new[] { y.Min, y.Center, y.Max });
+                Assert.Equal(3, joystick.Model.DeviceAxes.Count);
             }
         }
 
@@ -60,10 +57,9 @@ namespace ObviTro.Tests
         public void InputReportsReachAxesButtonsAndCoolieHat()
         {
             using (var joystick = new TestJoystick())
-            using (var controller = joystick.Connect())
             {
                 var page = new InputsPageViewModel(joystick.Model, new CalibrationController());
-                joystick.Model.Update();
+                joystick.Connect();
 
                 joystick.Send(x: 1023, y: 0, rz: 511, hat: 2, buttons: 0b0101);
 
@@ -81,7 +77,6 @@ namespace ObviTro.Tests
                 Assert.False(page.CoolieHat.HasValue);
                 Assert.Equal(50, page.CoolieHat.XPos);
                 Assert.All(page.ButtonViewModels, b => Assert.False(b.IsPressed));
-                controller.CloseConnections();
             }
         }
 
@@ -89,10 +84,9 @@ namespace ObviTro.Tests
         public void TestModeLatchesPressesUntilReset()
         {
             using (var joystick = new TestJoystick())
-            using (var controller = joystick.Connect())
             {
                 var page = new InputsPageViewModel(joystick.Model, new CalibrationController());
-                joystick.Model.Update();
+                joystick.Connect();
 
                 page.EnableTestModeCommand.Execute(null);
                 Assert.True(SpinWait.SpinUntil(() => page.IsTestModeActive, 2000));
@@ -105,7 +99,6 @@ namespace ObviTro.Tests
                 page.ResetTestModeCommand.Execute(null);
                 Assert.True(SpinWait.SpinUntil(() => !page.ButtonViewModels[1].IsPressed, 2000));
                 Assert.True(page.IsTestModeActive);
-                controller.CloseConnections();
             }
         }
     }

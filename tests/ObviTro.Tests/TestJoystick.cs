@@ -22,7 +22,6 @@ namespace ObviTro.Tests
     {
         public const int VendorId = 0x7E57;
         public const int ProductId = 0x0042;
-        public static readonly string TypeKeyPath = $@"System\CurrentControlSet\Control\MediaProperties\PrivateProperties\DirectInput\VID_{VendorId:X4}&PID_{ProductId:X4}";
 
         internal static readonly byte[] ReportDescriptor =
         {
@@ -36,15 +35,16 @@ namespace ObviTro.Tests
             0xC0
         };
 
-        public TestJoystick(bool withCalibrationKey = true, bool hasForceFeedback = false)
+        public TestJoystick(bool withCalibrationKey = true, bool hasForceFeedback = false, int vendorId = VendorId, int productId = ProductId)
         {
+            TypeKeyPath = $@"System\CurrentControlSet\Control\MediaProperties\PrivateProperties\DirectInput\VID_{vendorId:X4}&PID_{productId:X4}";
             Hid = new FakeHidDevice("/dev/test-joystick");
             DirectInputDevice = new SimulatedDevice
             {
                 Instance = new DeviceInstance { InstanceGuid = Guid.NewGuid(), ProductName = "Test stick", Type = DeviceType.Joystick,
                     ForceFeedbackDriverGuid = hasForceFeedback ? Guid.NewGuid() : Guid.Empty },
-                VendorId = VendorId,
-                ProductId = ProductId,
+                VendorId = vendorId,
+                ProductId = productId,
                 InterfacePath = Hid.DevicePath
             }.AddAxis(1, 0x30, 0, hasForceFeedback).AddAxis(1, 0x31, 1, hasForceFeedback).AddAxis(1, 0x35, 5);
             SharpDX.DirectInput.DirectInput.Attach(DirectInputDevice);
@@ -57,25 +57,26 @@ namespace ObviTro.Tests
             }
             Model = new JoystickDeviceModel(new HidDeviceModel(Hid), new DirectInputDeviceModel(DirectInputDevice.Instance),
                 new CanDeviceModel("", ""), new RegistryDeviceModel(), new CalibrationModel());
+            Controller = new JoystickDeviceController(new UsbHidController(null), new CanController(), new DirectInputController(), new JoystickDiscoveryService(null), new RegistryController());
         }
 
         public FakeHidDevice Hid { get; }
         public SimulatedDevice DirectInputDevice { get; }
         public JoystickDeviceModel Model { get; }
-
-        public static string AxesKeyPath => TypeKeyPath + @"\Calibration\0\Type\Axes";
+        public JoystickDeviceController Controller { get; }
+        public string TypeKeyPath { get; }
+        public string AxesKeyPath => TypeKeyPath + @"\Calibration\0\Type\Axes";
 
         /// <summary>
-        /// Connects and completes the calibration as the main view model does on selection.
+        /// Connects and completes the calibration as the main view model does once the device's
+        /// pages exist.
         /// </summary>
-        public JoystickDeviceController Connect(CalibrationController calibrationController = null)
+        public void Connect(CalibrationController calibrationController = null)
         {
-            var controller = new JoystickDeviceController(new UsbHidController(null), new CanController(), new DirectInputController(), new JoystickDiscoveryService(null), new RegistryController());
-            controller.EstablishConnections(Model);
-            controller.RegistryController.ReadAndCompleteCalibration(Model);
+            Controller.EstablishConnections(Model);
+            Controller.RegistryController.ReadAndCompleteCalibration(Model);
             Model.Update();
             calibrationController?.SetDevice(Model.CalibrationModel);
-            return controller;
         }
 
         /// <summary>
@@ -91,6 +92,8 @@ namespace ObviTro.Tests
 
         public void Dispose()
         {
+            Controller.CloseConnections();
+            Controller.Dispose();
             SharpDX.DirectInput.DirectInput.Detach(DirectInputDevice);
             Registry.CurrentUser.DeleteSubKeyTree(TypeKeyPath, false);
         }
@@ -135,13 +138,24 @@ namespace ObviTro.Tests
         public override int ReadTimeout { get; set; } = 3000;
         public override int WriteTimeout { get; set; } = 3000;
 
+        private readonly CancellationTokenSource _closed = new CancellationTokenSource();
+
+        /// <summary>
+        /// Waits for a report the test sends; closing the stream ends the wait.
+        /// </summary>
         public override int Read(byte[] buffer, int offset, int count)
         {
-            if (!Reports.TryTake(out byte[] report, ReadTimeout))
+            if (!Reports.TryTake(out byte[] report, ReadTimeout, _closed.Token))
                 throw new TimeoutException();
             Array.Copy(report, 0, buffer, offset, report.Length);
             Interlocked.Increment(ref Taken);
             return report.Length;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            _closed.Cancel();
+            base.Dispose(disposing);
         }
 
         public override void Write(byte[] buffer, int offset, int count) => throw new NotSupportedException();

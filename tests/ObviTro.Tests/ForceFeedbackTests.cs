@@ -1,0 +1,90 @@
+using ObviTro.Model.Enum;
+using ObviTro.ViewModel;
+using SharpDX.DirectInput;
+using System.Linq;
+using System.Threading;
+using Xunit;
+
+namespace ObviTro.Tests
+{
+    public class ForceFeedbackTests
+    {
+        [Fact]
+        public void TestEffectFollowsTypeAndParameters()
+        {
+            using (var joystick = new TestJoystick(hasForceFeedback: true, vendorId: 0x1234, productId: 0xBEAD))
+            {
+                var page = new DirectInputViewModel(joystick.Model, joystick.Controller);
+                joystick.Connect();
+                Assert.True(joystick.Model.DirectInputDeviceModel.HasFFB);
+                Assert.False(joystick.DirectInputDevice.AutoCenter);
+
+                Effect effect = joystick.DirectInputDevice.Effects.Last();
+                Assert.Equal(EffectGuid.ConstantForce, effect.Guid);
+                Assert.Equal(2, effect.Parameters.Axes.Length);
+                Assert.Equal(5000, effect.Parameters.Gain);
+                Assert.Equal(3000000, effect.Parameters.Duration);
+                Assert.Equal(18000, effect.Parameters.Directions[0]);
+                Assert.Equal(300000, effect.Parameters.Envelope.AttackTime);
+                Assert.Equal(5000, ((ConstantForce)effect.Parameters.Parameters).Magnitude);
+
+                page.SelectedEffectType = FFBEffectType.Sine;
+                Assert.True(page.IsPeriodic && page.IsNotConditional && !page.IsConstant);
+                Assert.Equal(FFBEffectCategory.Periodic, joystick.Model.DirectInputDeviceModel.EffectCategory);
+                effect = joystick.DirectInputDevice.Effects.Last();
+                Assert.Equal(EffectGuid.Sine, effect.Guid);
+                page.Frequency = 50;
+                page.Direction = 90;
+                page.Gain = 75;
+                page.Duration = 10;
+                Assert.Equal(20000, ((PeriodicForce)effect.Parameters.Parameters).Period);
+                Assert.Equal(27000, effect.Parameters.Directions[0]);
+                Assert.Equal(7500, effect.Parameters.Gain);
+                Assert.Equal(-1, effect.Parameters.Duration);
+
+                page.SelectedEffectType = FFBEffectType.Spring;
+                Assert.True(page.IsConditional && !page.IsNotConditional);
+                page.PositiveCoeff = 30;
+                effect = joystick.DirectInputDevice.Effects.Last();
+                Assert.Equal(EffectGuid.Spring, effect.Guid);
+                Assert.All(((ConditionSet)effect.Parameters.Parameters).Conditions, c => Assert.Equal(3000, c.PositiveCoefficient));
+            }
+        }
+
+        [Fact]
+        public void PlayStopAndTimedStop()
+        {
+            using (var joystick = new TestJoystick(hasForceFeedback: true, vendorId: 0x1234, productId: 0xBEAD))
+            {
+                var page = new DirectInputViewModel(joystick.Model, joystick.Controller);
+                joystick.Connect();
+                Effect effect = joystick.DirectInputDevice.Effects.Last();
+
+                page.PlayEffectCommand.Execute(null);
+                Assert.True(SpinWait.SpinUntil(() => effect.IsPlaying, 2000));
+                Assert.True(page.CanStop && !page.CanPlay);
+                page.StopEffectCommand.Execute(null);
+                Assert.True(SpinWait.SpinUntil(() => !effect.IsPlaying, 2000));
+                Assert.True(page.CanPlay);
+
+                // A finite effect is stopped once its duration has passed.
+                page.Duration = 0.5;
+                page.PlayEffectCommand.Execute(null);
+                Assert.True(SpinWait.SpinUntil(() => effect.IsPlaying, 2000));
+                Assert.True(SpinWait.SpinUntil(() => !effect.IsPlaying, 3000));
+                Assert.False(joystick.Model.DirectInputDeviceModel.IsPlaying);
+            }
+        }
+
+        [Fact]
+        public void DevicesOfOtherMakersHaveNoTestEffect()
+        {
+            using (var joystick = new TestJoystick(hasForceFeedback: true))
+            {
+                joystick.Connect();
+                Assert.False(joystick.Model.DirectInputDeviceModel.HasFFB);
+                Assert.Empty(joystick.DirectInputDevice.Effects);
+            }
+        }
+    }
+}
