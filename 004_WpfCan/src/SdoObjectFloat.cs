@@ -17,14 +17,16 @@ namespace WpfCan
             {
                 return _value;
             }
-            // Events fire before _value is stored, so handlers reading Value get the old value. An
-            // equal assignment still raises ValueChangedFromApp with false.
+            // The value is stored before the events, so handlers and the write they queue see the
+            // new value. An equal assignment still raises ValueChangedFromApp with false.
             set
             {
                 if (value != _value)
                 {
+                    var oldValue = _value;
+                    _value = value;
                     RaisePropertyChangedEvent("Value", null);
-                    RaiseValueChangedEvent("Value", Value, value);
+                    RaiseValueChangedEvent("Value", oldValue, value);
                     RaiseValueChangedFromAppEvent(true);
                 }
                 else

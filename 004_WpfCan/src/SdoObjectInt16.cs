@@ -19,14 +19,16 @@ namespace WpfCan
             {
                 return _value;
             }
-            // Handlers run before _value is stored and see the old value. Assigning the same value
-            // raises ValueChangedFromApp with false, which OnSet still writes.
+            // The value is stored before the events, so handlers and the write they queue see the
+            // new value. An equal assignment still raises ValueChangedFromApp with false.
             set
             {
                 if (value != _value)
                 {
+                    var oldValue = _value;
+                    _value = value;
                     RaisePropertyChangedEvent("Value", null);
-                    RaiseValueChangedEvent("Value", Value, value);
+                    RaiseValueChangedEvent("Value", oldValue, value);
                     RaiseValueChangedFromAppEvent(true);
                 }
                 else

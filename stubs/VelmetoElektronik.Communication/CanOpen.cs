@@ -153,7 +153,7 @@ namespace VelmetoElektronik.Communication
 
         public int SdoUl(int node, int index, int subindex, int timeout)
         {
-            if (!Node(node, timeout).TryGet(index, subindex, out int value))
+            if (!Node(node, timeout).TryUpload(index, subindex, out int value))
                 throw new SdoAbortException($"Object 0x{index:X4}.{subindex} does not exist on node {node}");
             return value;
         }

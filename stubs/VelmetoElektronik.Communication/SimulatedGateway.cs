@@ -61,6 +61,8 @@ namespace VelmetoElektronik.Communication
     public class SimulatedNode
     {
         private readonly Dictionary<(int, int), int> _objects = new Dictionary<(int, int), int>();
+        private readonly Dictionary<(int, int), int> _uploads = new Dictionary<(int, int), int>();
+        private readonly Dictionary<(int, int), int> _downloads = new Dictionary<(int, int), int>();
 
         internal SimulatedNode(int nodeId)
         {
@@ -76,9 +78,31 @@ namespace VelmetoElektronik.Communication
             set { lock (_objects) _objects[(index, subindex)] = value; }
         }
 
+        /// <summary>
+        /// How often the object was read by an SDO upload, and written by a download.
+        /// </summary>
+        public int Uploads(int index, int subindex)
+        {
+            lock (_objects) return _uploads.TryGetValue((index, subindex), out int count) ? count : 0;
+        }
+
+        public int Downloads(int index, int subindex)
+        {
+            lock (_objects) return _downloads.TryGetValue((index, subindex), out int count) ? count : 0;
+        }
+
         internal bool TryGet(int index, int subindex, out int value)
         {
             lock (_objects) return _objects.TryGetValue((index, subindex), out value);
+        }
+
+        internal bool TryUpload(int index, int subindex, out int value)
+        {
+            lock (_objects)
+            {
+                _uploads[(index, subindex)] = Uploads(index, subindex) + 1;
+                return _objects.TryGetValue((index, subindex), out value);
+            }
         }
 
         /// <summary>
@@ -90,6 +114,7 @@ namespace VelmetoElektronik.Communication
             {
                 if (!_objects.ContainsKey((index, subindex)))
                     return false;
+                _downloads[(index, subindex)] = Downloads(index, subindex) + 1;
                 _objects[(index, subindex)] = length == 4 ? value : value & ((1 << (8 * length)) - 1);
                 return true;
             }

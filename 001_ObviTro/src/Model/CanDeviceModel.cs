@@ -38,8 +38,7 @@ namespace ObviTro.Model
         public Dictionary<int, string> GripTypes { get; }
 
         /// <summary>
-        /// Read results of the node are raised under the device setting they belong to. The SDO
-        /// setters raise before they store, so the setters below raise again afterwards.
+        /// Changes of the node's values are raised under the device setting they belong to.
         /// </summary>
         public void AddNode(CanNodeModel node)
         {
@@ -87,7 +86,6 @@ namespace ObviTro.Model
                 {
                     node.DirectXModeEnabled.Value = (ushort)(value ? 1 : 0);
                 }
-                RaisePropertyChangedEvent(nameof(IsDirectXEnabled));
             }
         }
 
@@ -103,7 +101,6 @@ namespace ObviTro.Model
                 {
                     node.FxMasterGain.Value = value;
                 }
-                RaisePropertyChangedEvent(nameof(FxMasterGain));
             }
         }
 
@@ -119,7 +116,6 @@ namespace ObviTro.Model
                 {
                     node.SpringMasterGain.Value = value;
                 }
-                RaisePropertyChangedEvent(nameof(SpringMasterGain));
             }
         }
 
@@ -142,7 +138,6 @@ namespace ObviTro.Model
                         node.GripType.Value = (ushort)gripType.Key;
                     }
                 }
-                RaisePropertyChangedEvent(nameof(SelectedGripType));
             }
         }
     }
