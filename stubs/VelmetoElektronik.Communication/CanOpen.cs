@@ -120,10 +120,11 @@ namespace VelmetoElektronik.Communication
             ConnectionLost?.Invoke(this, EventArgs.Empty);
         }
 
+        private SimulatedGateway Gateway => _gateway ?? throw new IOException("Not connected");
+
         private SimulatedNode Node(int node, int timeout)
         {
-            SimulatedGateway gateway = _gateway ?? throw new IOException("Not connected");
-            SimulatedNode found = gateway.FindNode(node);
+            SimulatedNode found = Gateway.FindNode(node);
             if (found == null)
             {
                 Thread.Sleep(timeout);
@@ -137,8 +138,7 @@ namespace VelmetoElektronik.Communication
         /// </summary>
         public void UnattendedSdoUl(int node, int index, int subindex)
         {
-            SimulatedGateway gateway = _gateway ?? throw new IOException("Not connected");
-            SimulatedNode found = gateway.FindNode(node);
+            SimulatedNode found = Gateway.FindNode(node);
             if (found != null && found.TryGet(index, subindex, out int value))
             {
                 byte[] data = new byte[8];
@@ -166,9 +166,8 @@ namespace VelmetoElektronik.Communication
 
         public void SendNmt(int node, NmtCommands command)
         {
-            SimulatedGateway gateway = _gateway ?? throw new IOException("Not connected");
             if (command == NmtCommands.ResetNode)
-                gateway.FindNode(node)?.Reset();
+                Gateway.FindNode(node)?.Reset();
         }
     }
 }

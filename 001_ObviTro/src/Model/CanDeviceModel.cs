@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using VelmetoElektronik.Communication;
+using WpfCan;
 using WpfHelper;
 
 namespace ObviTro.Model
@@ -80,43 +82,19 @@ namespace ObviTro.Model
             {
                 return CanNodes.Count > 0 && CanNodes.All(n => n.DirectXModeEnabled.Value != 0);
             }
-            set
-            {
-                foreach (CanNodeModel node in CanNodes.ToList())
-                {
-                    node.DirectXModeEnabled.Value = (ushort)(value ? 1 : 0);
-                }
-            }
+            set { WriteToEveryNode(n => n.DirectXModeEnabled, (ushort)(value ? 1 : 0)); }
         }
 
         public ushort FxMasterGain
         {
-            get
-            {
-                return CanNodes.Count > 0 ? CanNodes[0].FxMasterGain.Value : (ushort)0;
-            }
-            set
-            {
-                foreach (CanNodeModel node in CanNodes.ToList())
-                {
-                    node.FxMasterGain.Value = value;
-                }
-            }
+            get { return CanNodes.Count > 0 ? CanNodes[0].FxMasterGain.Value : (ushort)0; }
+            set { WriteToEveryNode(n => n.FxMasterGain, value); }
         }
 
         public ushort SpringMasterGain
         {
-            get
-            {
-                return CanNodes.Count > 0 ? CanNodes[0].SpringMasterGain.Value : (ushort)0;
-            }
-            set
-            {
-                foreach (CanNodeModel node in CanNodes.ToList())
-                {
-                    node.SpringMasterGain.Value = value;
-                }
-            }
+            get { return CanNodes.Count > 0 ? CanNodes[0].SpringMasterGain.Value : (ushort)0; }
+            set { WriteToEveryNode(n => n.SpringMasterGain, value); }
         }
 
         /// <summary>
@@ -133,11 +111,19 @@ namespace ObviTro.Model
             {
                 foreach (KeyValuePair<int, string> gripType in GripTypes.Where(g => g.Value == value))
                 {
-                    foreach (CanNodeModel node in CanNodes.ToList())
-                    {
-                        node.GripType.Value = (ushort)gripType.Key;
-                    }
+                    WriteToEveryNode(n => n.GripType, (ushort)gripType.Key);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Sets the value on each node's object; the object's WriteMode decides when it is written.
+        /// </summary>
+        private void WriteToEveryNode(Func<CanNodeModel, SdoObjectUInt16> sdo, ushort value)
+        {
+            foreach (CanNodeModel node in CanNodes.ToList())
+            {
+                sdo(node).Value = value;
             }
         }
     }
