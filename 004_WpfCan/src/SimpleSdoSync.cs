@@ -255,12 +255,17 @@ namespace WpfCan
                 if (currentOp != null)
                 {
                     ReadOp(currentOp);
-                    // Raised when an Initial read empties the read queue; only that read's owner
-                    // gets its flag set.
-                    if (currentOp.ReadMode == ReadMode.Initial && _readQueue.Count == 0)
+                    // The owner is complete once none of its Initial reads waits in the queue; the
+                    // event is raised when an Initial read empties the queue.
+                    if (currentOp.ReadMode == ReadMode.Initial)
                     {
-                        currentOp.Owner.InitialReadComplete = true;
-                        InitialReadComplete?.Invoke(this, new EventArgs());
+                        lock (_readLock)
+                        {
+                            if (!_readQueue.Any(o => o.Owner == currentOp.Owner && o.ReadMode == ReadMode.Initial))
+                                currentOp.Owner.InitialReadComplete = true;
+                        }
+                        if (_readQueue.Count == 0)
+                            InitialReadComplete?.Invoke(this, new EventArgs());
                     }
                 }
 
@@ -337,6 +342,7 @@ namespace WpfCan
                                 _writeQueue = new Queue<SdoObject>(_writeQueue.Where(x => x != o));
                         }
 
+                        o.ValueChangedFromApp -= Sdo_ValueChangedFromApp;
                         o.Owner = null;
                     }
                 }
@@ -484,6 +490,12 @@ namespace WpfCan
                 case SdoObjectType.Int16:
                     (op as SdoObjectInt16).SetNewReadResult((short)value);
                     break;
+                case SdoObjectType.Int8:
+                    (op as SdoObjectInt8).SetNewReadResult((byte)value);
+                    break;
+                case SdoObjectType.Float:
+                    (op as SdoObjectFloat).SetNewReadResult(BitConverter.ToSingle(BitConverter.GetBytes(value), 0));
+                    break;
                 default:
                     break;
             }
@@ -520,6 +532,10 @@ namespace WpfCan
                 case SdoObjectType.Int8:
                     value = (op as SdoObjectInt8).Value;
                     length = 1;
+                    break;
+                case SdoObjectType.Float:
+                    value = BitConverter.ToInt32(BitConverter.GetBytes((op as SdoObjectFloat).Value), 0);
+                    length = 4;
                     break;
                 default:
                     break;

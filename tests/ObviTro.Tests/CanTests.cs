@@ -94,7 +94,8 @@ namespace ObviTro.Tests
             {
                 bus.AddNode(3);
                 bus.AddNode(4, deviceType: 7);
-                bus.Connect(nodes: 2);
+                bus.AddNode(5);
+                bus.Connect(nodes: 3);
                 Assert.True(SpinWait.SpinUntil(() => bus.Device.InconsistentDeviceTypes, 2000));
                 Assert.False(bus.Device.IsJoystick);
             }

@@ -14,16 +14,19 @@ namespace ObviTro.Tests
     public class WpfCanTests : IDisposable
     {
         /// <summary>
-        /// A node model with one object of each value type; the read modes are the test's.
+        /// A node model with one object of each value type; the read modes are the test's, e for
+        /// both E and F.
         /// </summary>
         private class SyncNode : IAmNode
         {
-            public SyncNode(ReadMode a = ReadMode.Manual, ReadMode b = ReadMode.Manual, ReadMode c = ReadMode.Manual, ReadMode d = ReadMode.Manual)
+            public SyncNode(ReadMode a = ReadMode.Manual, ReadMode b = ReadMode.Manual, ReadMode c = ReadMode.Manual, ReadMode d = ReadMode.Manual, ReadMode e = ReadMode.Manual)
             {
                 A = new SdoObjectInt32(0x3000, 1, a, WriteMode.OnChange);
                 B = new SdoObjectInt16(0x3000, 2, b, WriteMode.OnSet);
                 C = new SdoObjectUInt32(0x3000, 3, c);
                 D = new SdoObjectUInt16(0x3000, 4, d, WriteMode.Never, "Named");
+                E = new SdoObjectInt8(0x3000, 5, e, WriteMode.OnChange);
+                F = new SdoObjectFloat(0x3000, 6, e, WriteMode.OnChange);
             }
 
             public int NodeId => 10;
@@ -33,6 +36,8 @@ namespace ObviTro.Tests
             public SdoObjectInt16 B { get; }
             public SdoObjectUInt32 C { get; }
             public SdoObjectUInt16 D { get; }
+            public SdoObjectInt8 E { get; }
+            public SdoObjectFloat F { get; }
         }
 
         private readonly CanBus _bus = new CanBus();
@@ -46,6 +51,8 @@ namespace ObviTro.Tests
             _node[0x3000, 2] = 0xFFFF;
             _node[0x3000, 3] = unchecked((int)0xFFFFFFFE);
             _node[0x3000, 4] = 4;
+            _node[0x3000, 5] = 7;
+            _node[0x3000, 6] = BitConverter.ToInt32(BitConverter.GetBytes(1.25f), 0);
             _bus.Connect(nodes: 0);
             _sync = new SimpleSdoSync(_bus.Controller);
         }
@@ -61,7 +68,7 @@ namespace ObviTro.Tests
         [Fact]
         public void InitialReadsFillTheObjectsOnce()
         {
-            var node = new SyncNode(a: ReadMode.Initial, b: ReadMode.Initial, c: ReadMode.Initial);
+            var node = new SyncNode(a: ReadMode.Initial, b: ReadMode.Initial, c: ReadMode.Initial, e: ReadMode.Initial);
             bool raised = false;
             _sync.InitialReadComplete += (sender, e) => raised = true;
             _sync.Register(node);
@@ -75,8 +82,10 @@ namespace ObviTro.Tests
             Assert.Equal(111, node.A.Value);
             Assert.Equal(-1, node.B.Value);
             Assert.Equal(0xFFFFFFFEu, node.C.Value);
+            Assert.Equal(7, node.E.Value);
+            Assert.Equal(1.25f, node.F.Value);
             Thread.Sleep(100);
-            Assert.Equal(new[] { 1, 1, 1, 0 }, new[] { Reads(1), Reads(2), Reads(3), Reads(4) });
+            Assert.Equal(new[] { 1, 1, 1, 0, 1, 1 }, new[] { Reads(1), Reads(2), Reads(3), Reads(4), Reads(5), Reads(6) });
         }
 
         [Fact]
@@ -110,11 +119,15 @@ namespace ObviTro.Tests
             node.A.Value = 5;
             node.B.Value = 0;
             node.C.Value = 9;
-            Assert.True(SpinWait.SpinUntil(() => _node.Downloads(0x3000, 2) == 1, 2000));
+            node.E.Value = 200;
+            node.F.Value = 2.5f;
+            Assert.True(SpinWait.SpinUntil(() => _node.Downloads(0x3000, 2) == 1 && _node.Downloads(0x3000, 6) == 1, 2000));
             Thread.Sleep(100);
             Assert.Equal(1, _node.Downloads(0x3000, 1));
             Assert.Equal(0, _node[0x3000, 2]);
             Assert.Equal(0, _node.Downloads(0x3000, 3));
+            Assert.Equal(200, _node[0x3000, 5]);
+            Assert.Equal(2.5f, BitConverter.ToSingle(BitConverter.GetBytes(_node[0x3000, 6]), 0));
         }
 
         [Fact]
@@ -147,13 +160,14 @@ namespace ObviTro.Tests
             Thread.Sleep(150);
             Assert.Equal(reads, Reads(1));
 
+            _sync.ChangeUpdateMode(node.A, ReadMode.Initial);
+            Thread.Sleep(100);
+            Assert.Equal(reads + 1, Reads(1));
+
             _sync.LoadUpdateConfiguration(id);
             Assert.Equal(ReadMode.HighPriority, node.A.ReadMode);
             Assert.Equal(ReadMode.LowPriority, node.D.ReadMode);
-            Assert.True(SpinWait.SpinUntil(() => Reads(1) > reads, 2000));
-
-            _sync.ChangeUpdateMode(node.A, ReadMode.Initial);
-            Assert.True(SpinWait.SpinUntil(() => node.InitialReadComplete, 2000));
+            Assert.True(SpinWait.SpinUntil(() => Reads(1) > reads + 1, 2000));
         }
 
         [Fact]
@@ -165,6 +179,7 @@ namespace ObviTro.Tests
             _sync.Unregister(first);
             Assert.Null(first.A.Owner);
             Assert.Empty(_sync.RegisteredNodes);
+            first.A.Value = 5;
             Thread.Sleep(100);
             int reads = Reads(1);
             Thread.Sleep(150);
@@ -173,6 +188,7 @@ namespace ObviTro.Tests
             var second = new SyncNode(b: ReadMode.HighPriority);
             _sync.Register(second);
             Assert.True(SpinWait.SpinUntil(() => Reads(2) > 0, 2000));
+            Assert.Equal(0, _node.Downloads(0x3000, 1));
             _sync.ClearModels();
             Assert.Empty(_sync.RegisteredNodes);
             Thread.Sleep(100);
