@@ -3,6 +3,7 @@ using ObviTro.Controller;
 using ObviTro.Model.Registry;
 using ObviTro.ViewModel;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace ObviTro.Tests
@@ -16,6 +17,7 @@ namespace ObviTro.Tests
             {
                 var calibration = new CalibrationController();
                 {
+                    var page = new InputsPageViewModel(joystick.Model, calibration);
                     joystick.Connect(calibration);
                     var model = joystick.Model.CalibrationModel;
                     var view = new AxisCalibrationViewModel(model, calibration);
@@ -49,8 +51,8 @@ namespace ObviTro.Tests
                     Assert.False(view.HasCustomCenter);
                     Assert.Equal(new[] { 600, 600, 600 }, new[] { view.CalibMin, view.CalibCenter, view.CalibMax });
 
-                    calibration.SkipCurrentAxisCalibration();
-                    Assert.Equal("Rz", view.Name);
+                    page.SkipCurrentAxisCalibrationCommand.Execute(null);
+                    Assert.True(SpinWait.SpinUntil(() => view.Name == "Rz", 2000));
                     calibration.CancelCalibration();
                     Assert.Null(model.CurrentlyCalibratingAxis);
                     Assert.Empty(model.CalibrationQueue);

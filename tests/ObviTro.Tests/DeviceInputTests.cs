@@ -1,5 +1,6 @@
 using ObviTro.Controller;
 using ObviTro.ViewModel;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using Xunit;
@@ -60,12 +61,18 @@ namespace ObviTro.Tests
             {
                 var page = new InputsPageViewModel(joystick.Model, new CalibrationController());
                 joystick.Connect();
+                // The crosshair binds XAxis.CrossHairValue and YAxis.CrossHairValue.
+                var raised = new List<string>();
+                page.XAxis.PropertyChanged += (sender, e) => raised.Add("X" + e.PropertyName);
+                page.YAxis.PropertyChanged += (sender, e) => raised.Add("Y" + e.PropertyName);
 
-                joystick.Send(x: 1023, y: 0, rz: 511, hat: 2, buttons: 0b0101);
+                joystick.Send(x: 1023, y: 767, rz: 511, hat: 2, buttons: 0b0101);
 
                 Assert.Equal(1023, page.XAxis.RawValue);
-                Assert.Equal(200, page.XValue);
-                Assert.Equal(0, page.YValue);
+                Assert.Contains("XCrossHairValue", raised);
+                Assert.Contains("YCrossHairValue", raised);
+                Assert.Equal(200, page.XAxis.CrossHairValue);
+                Assert.Equal(150, page.YAxis.CrossHairValue);
                 Assert.Equal(0, page.SecondaryAxisViewModels.Single().PositionValue);
                 Assert.Equal(new[] { true, false, true, false }, page.ButtonViewModels.Select(b => b.IsPressed));
                 Assert.True(page.CoolieHat.HasValue);

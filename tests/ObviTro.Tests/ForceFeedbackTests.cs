@@ -48,6 +48,14 @@ namespace ObviTro.Tests
                 effect = joystick.DirectInputDevice.Effects.Last();
                 Assert.Equal(EffectGuid.Spring, effect.Guid);
                 Assert.All(((ConditionSet)effect.Parameters.Parameters).Conditions, c => Assert.Equal(3000, c.PositiveCoefficient));
+
+                // Selected again after another device, as the main view model does it: the new
+                // page and the connection make a new test effect.
+                joystick.Controller.CloseConnections();
+                page = new DirectInputViewModel(joystick.Model, joystick.Controller);
+                joystick.Connect();
+                Assert.NotSame(effect, joystick.DirectInputDevice.Effects.Last());
+                Assert.False(joystick.DirectInputDevice.Effects.Last().IsDisposed);
             }
         }
 

@@ -673,6 +673,7 @@ namespace ObviTro.Controller
                 if (_model != null)
                 {
                     _model.IsPlaying = false;
+                    _model.IsAcquired = false;
                 }
                 _effectWatchTimer?.Stop();
             }

@@ -108,6 +108,7 @@ namespace ObviTro.ViewModel
             CalibrateSingleAxisCommand = new AsyncDelegateCommand(CalibrateSingleAxis);
             CancelCalibrationCommand = new AsyncDelegateCommand(CancelCalibration);
             SaveCurrentAxisCalibrationCommand = new AsyncDelegateCommand(SaveCurrentAxisCalibration);
+            SkipCurrentAxisCalibrationCommand = new AsyncDelegateCommand(SkipCurrentAxisCalibration);
             ResetMinMaxValuesCommand = new AsyncDelegateCommand(ResetMinMaxValues);
             SetUnsetCustomCenterCommand = new AsyncDelegateCommand(SetUnsetCustomCenter);
             ResetTestModeCommand = new AsyncDelegateCommand(ResetTestMode);
@@ -153,6 +154,15 @@ namespace ObviTro.ViewModel
             await System.Threading.Tasks.Task.Run(() =>
             {
                 _calibrationController.SaveCurrentAxisCalibration();
+            });
+        }
+
+        public AsyncDelegateCommand SkipCurrentAxisCalibrationCommand { get; }
+        private async System.Threading.Tasks.Task SkipCurrentAxisCalibration(object param)
+        {
+            await System.Threading.Tasks.Task.Run(() =>
+            {
+                _calibrationController.SkipCurrentAxisCalibration();
             });
         }
 
