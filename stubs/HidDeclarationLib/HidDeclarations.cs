@@ -3,7 +3,8 @@
 namespace HidDeclarationLib
 {
     /// <summary>
-    /// Value capabilities of one HID control, laid out as hidpi.h's HIDP_VALUE_CAPS.
+    /// Value capabilities of one HID control: only the fields UsbUtilsHid reads, in no native
+    /// layout; nothing passes it to Windows.
     /// </summary>
     public struct HidP_Value_Caps
     {
