@@ -79,11 +79,11 @@ namespace ObviTro.Tests
                     joystick.Send(500, 600, 300, 0, 0);
 
                     calibration.StartAxisCalibration(joystick.Model.DeviceAxes.Single(a => a.HidAxis.Name == "Rz"));
-                    joystick.Send(500, 600, 0, 0, 0);
+                    joystick.Send(500, 600, 200, 0, 0);
                     joystick.Send(500, 600, 1000, 0, 0);
                     calibration.SetUnsetCustomCenter();
                     calibration.SetUnsetCustomCenter();
-                    Assert.Equal(new[] { 0, 500, 1000 }, new[] { view.CalibMin, view.CalibCenter, view.CalibMax });
+                    Assert.Equal(new[] { 200, 600, 1000 }, new[] { view.CalibMin, view.CalibCenter, view.CalibMax });
 
                     calibration.ResetMinMaxValues();
                     Assert.Equal(new[] { 1000, 1000, 1000 }, new[] { view.CalibMin, view.CalibCenter, view.CalibMax });

@@ -1,5 +1,7 @@
 using ObviTro.Controller;
 using ObviTro.Model;
+using ObviTro.ViewModel;
+using SharpDX.DirectInput;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -72,12 +74,12 @@ namespace ObviTro.Tests
             using (var bus = new CanBus())
             {
                 bus.AddNode(3);
-                bus.AddNode(5);
+                bus.AddNode(100);
                 bus.Gateway.AddNode(7)[0x1000, 0] = 0x00020192;
                 bus.Gateway.AddNode(9);
                 bus.Connect(nodes: 2);
 
-                Assert.Equal(new[] { 3, 5 }, bus.Device.CanNodes.Select(n => n.NodeId).OrderBy(n => n));
+                Assert.Equal(new[] { 3, 100 }, bus.Device.CanNodes.Select(n => n.NodeId).OrderBy(n => n));
                 Assert.False(bus.Device.InconsistentDeviceTypes);
                 Assert.True(bus.Device.IsJoystick);
                 Assert.True(bus.Device.IsDirectXSupported);
@@ -108,7 +110,10 @@ namespace ObviTro.Tests
             {
                 SimulatedNode node = bus.AddNode(3);
                 node[0x2100, 2] = 0x12345678;
-                Assert.False(new CanController().EstablishConnection(new CanDeviceModel("no-gateway", "")));
+                using (var unplugged = new CanController())
+                {
+                    Assert.False(unplugged.EstablishConnection(new CanDeviceModel("no-gateway", "")));
+                }
                 bus.Connect(nodes: 1);
                 CanController can = bus.Controller;
 
@@ -159,17 +164,22 @@ namespace ObviTro.Tests
                 bus.Connect(nodes: 2);
                 string raised = null;
                 bus.Device.PropertyChanged += (sender, e) => raised = e.PropertyName;
+                // The gains are set on the page the window's Device tab binds.
+                var page = new DirectInputViewModel(new JoystickDeviceModel(null, new DirectInputDeviceModel(new DeviceInstance()), bus.Device, null, null, true),
+                    new JoystickDeviceController(null, bus.Controller, null, null, null));
 
-                bus.Device.FxMasterGain = 80;
+                page.GlobalFxGain = 80;
                 Assert.Equal("FxMasterGain", raised);
                 Assert.True(SpinWait.SpinUntil(() => nodes.All(n => n[CanNodeModel.FFB_MASTER_GAIN_INDEX, 0] == 80), 2000));
                 bus.Controller.WriteFFBMasterGain(60);
                 Assert.True(SpinWait.SpinUntil(() => nodes.All(n => n[CanNodeModel.FFB_MASTER_GAIN_INDEX, 0] == 60), 2000));
-                bus.Device.SpringMasterGain = 20;
+                page.SpringFxGain = 20;
                 Assert.True(SpinWait.SpinUntil(() => nodes.All(n => n[CanNodeModel.SPRING_MASTER_GAIN_INDEX, 0] == 20), 2000));
                 bus.Device.IsDirectXEnabled = true;
                 Assert.True(bus.Device.IsDirectXEnabled);
                 Assert.True(SpinWait.SpinUntil(() => nodes.All(n => n[CanNodeModel.DIRECTX_MODE_ENABLED_INDEX, 0] == 1), 2000));
+                bus.Device.IsDirectXEnabled = false;
+                Assert.True(SpinWait.SpinUntil(() => nodes.All(n => n[CanNodeModel.DIRECTX_MODE_ENABLED_INDEX, 0] == 0), 2000));
 
                 // The grip type reaches the nodes only when written, as ApplyGripType does, and
                 // is taken at the reset.

@@ -1,5 +1,7 @@
+using Microsoft.Win32;
 using ObviTro.Controller;
 using ObviTro.ViewModel;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
@@ -27,7 +29,7 @@ namespace ObviTro.Tests
 
                 // Missing registry axes are created with the midpoint center.
                 Assert.Equal(new[] { 0, 1, 5 }, joystick.Model.RegistryDeviceModel.AxisList.Select(a => a.AxisNumber).OrderBy(n => n));
-                Assert.Equal(511, joystick.Model.RegistryDeviceModel.AxisModelByDInputId[5].Calibration.Center);
+                Assert.Equal(561, joystick.Model.RegistryDeviceModel.AxisModelByDInputId[5].Calibration.Center);
                 Assert.Equal(3, joystick.Model.DeviceAxes.Count);
             }
         }
@@ -43,9 +45,19 @@ namespace ObviTro.Tests
             }
             using (var joystick = new TestJoystick())
             {
-                using (var axis = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(joystick.AxesKeyPath + @"\1"))
+                // A stale instance key of another GUID is listed before the device's own.
+                using (RegistryKey calibration = Registry.CurrentUser.OpenSubKey(joystick.TypeKeyPath + @"\Calibration", true))
                 {
-                    axis.SetValue("Calibration", new Model.Registry.RegistryAxisCalibration { Min = 10, Center = 400, Max = 900 }.ToBytes());
+                    calibration.CreateSubKey("1").Dispose();
+                    string[] names = calibration.GetSubKeyNames();
+                    using (RegistryKey stale = calibration.OpenSubKey(names[0], true))
+                    using (RegistryKey own = calibration.OpenSubKey(names[1], true))
+                    using (RegistryKey axis = own.CreateSubKey(@"Type\Axes\1"))
+                    {
+                        stale.SetValue("GUID", Guid.NewGuid().ToByteArray());
+                        own.SetValue("GUID", joystick.DirectInputDevice.Instance.InstanceGuid.ToByteArray());
+                        axis.SetValue("Calibration", new Model.Registry.RegistryAxisCalibration { Min = 10, Center = 400, Max = 900 }.ToBytes());
+                    }
                 }
                 joystick.Connect();
                 var y = joystick.Model.RegistryDeviceModel.AxisModelByDInputId[1].Calibration;
@@ -73,7 +85,8 @@ namespace ObviTro.Tests
                 Assert.Contains("YCrossHairValue", raised);
                 Assert.Equal(200, page.XAxis.CrossHairValue);
                 Assert.Equal(150, page.YAxis.CrossHairValue);
-                Assert.Equal(0, page.SecondaryAxisViewModels.Single().PositionValue);
+                // Rz at 511 lies in the lower half of 100..561.
+                Assert.Equal(-11, page.SecondaryAxisViewModels.Single().PositionValue);
                 Assert.Equal(new[] { true, false, true, false }, page.ButtonViewModels.Select(b => b.IsPressed));
                 Assert.True(page.CoolieHat.HasValue);
                 Assert.Equal(100, page.CoolieHat.XPos, 6);
@@ -104,8 +117,16 @@ namespace ObviTro.Tests
                 Assert.True(page.ButtonViewModels[1].IsPressed);
 
                 page.ResetTestModeCommand.Execute(null);
-                Assert.True(SpinWait.SpinUntil(() => !page.ButtonViewModels[1].IsPressed, 2000));
-                Assert.True(page.IsTestModeActive);
+                Assert.True(SpinWait.SpinUntil(() => !page.ButtonViewModels[1].IsPressed && page.IsTestModeActive, 2000));
+
+                // Turned off, a press shows only while the button is held.
+                page.EnableTestModeCommand.Execute(null);
+                Assert.True(SpinWait.SpinUntil(() => !page.IsTestModeAvailable, 2000));
+                joystick.Send(0, 0, 0, 0, buttons: 0b0010);
+                Assert.True(page.ButtonViewModels[1].IsPressed);
+                joystick.Send(0, 0, 0, 0, buttons: 0);
+                Assert.False(page.ButtonViewModels[1].IsPressed);
+                Assert.False(page.IsTestModeActive);
             }
         }
     }

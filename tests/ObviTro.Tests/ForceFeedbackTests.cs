@@ -37,7 +37,13 @@ namespace ObviTro.Tests
                 page.Direction = 90;
                 page.Gain = 75;
                 page.Duration = 10;
+                page.Phase = 90;
+                page.FadeIn = 0.5;
+                page.FadeOut = 0.25;
                 Assert.Equal(20000, ((PeriodicForce)effect.Parameters.Parameters).Period);
+                Assert.Equal(9000, ((PeriodicForce)effect.Parameters.Parameters).Phase);
+                Assert.Equal(25000, effect.Parameters.Envelope.AttackTime);
+                Assert.Equal(12500, effect.Parameters.Envelope.FadeTime);
                 Assert.Equal(27000, effect.Parameters.Directions[0]);
                 Assert.Equal(7500, effect.Parameters.Gain);
                 Assert.Equal(-1, effect.Parameters.Duration);
@@ -45,9 +51,10 @@ namespace ObviTro.Tests
                 page.SelectedEffectType = FFBEffectType.Spring;
                 Assert.True(page.IsConditional && !page.IsNotConditional);
                 page.PositiveCoeff = 30;
+                page.NegativeCoeff = -40;
                 effect = joystick.DirectInputDevice.Effects.Last();
                 Assert.Equal(EffectGuid.Spring, effect.Guid);
-                Assert.All(((ConditionSet)effect.Parameters.Parameters).Conditions, c => Assert.Equal(3000, c.PositiveCoefficient));
+                Assert.All(((ConditionSet)effect.Parameters.Parameters).Conditions, c => Assert.Equal((3000, -4000), (c.PositiveCoefficient, c.NegativeCoefficient)));
 
                 // Selected again after another device, as the main view model does it: the new
                 // page and the connection make a new test effect.

@@ -1,4 +1,7 @@
 using HidDeclarationLib;
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using UsbUtils.Hid;
 using UsbUtils.Hid.Enums;
 using UsbUtils.Hid.UsagePages;
@@ -15,13 +18,24 @@ namespace ObviTro.Tests
         {
             Assert.Same(UsagePageGenericDesktopControls.X, Library.GetUsage(UsagePageCode.GenericDesktopControls, 0x30));
             Assert.Equal("Sensor", Library.GetUsage(UsagePageCode.Sensor, 1).Description);
-            HidUsage button = Library.GetUsage(UsagePageCode.Button, 5);
-            Assert.Equal("Button 5", button.Description);
-            Assert.Equal(0x00090005u, button.UsageAndUsagePage);
+            HidUsage button = Library.GetUsage(UsagePageCode.Button, 0xFFFF);
+            Assert.Equal("Button 65535", button.Description);
+            Assert.Equal(0x0009FFFFu, button.UsageAndUsagePage);
             Assert.Equal("Instance 3", Library.GetUsage(UsagePageCode.Ordinal, 3).Description);
             Assert.Equal("ENUM 2", Library.GetUsage(UsagePageCode.MonitorEnumeratedValues, 2).Description);
             Assert.Null(Library.GetUsage(UsagePageCode.KeyboardKeypad, 4));
             Assert.Null(Library.GetUsage(UsagePageCode.GenericDesktopControls, 0x03));
+
+            // The last usage of each page the assembly holds (some are empty) is found by its
+            // page and id.
+            foreach (Type type in typeof(HidUsageLibrary).Assembly.GetTypes().Where(t => t.Name.StartsWith("UsagePage") && t.GetProperty("UsageById") != null))
+            {
+                var page = (IReadOnlyDictionary<uint, HidUsage>)type.GetProperty("UsageById").GetValue(Activator.CreateInstance(type));
+                foreach (HidUsage usage in page.Values.Reverse().Take(1))
+                {
+                    Assert.Equal(usage.Description, Library.GetUsage(usage.UsagePageCode, usage.Usage)?.Description);
+                }
+            }
         }
 
         [Theory]
