@@ -76,18 +76,16 @@ namespace ObviTro.Tests
                 Effect effect = joystick.DirectInputDevice.Effects.Last();
 
                 page.PlayEffectCommand.Execute(null);
-                Assert.True(SpinWait.SpinUntil(() => effect.IsPlaying, 2000));
-                Assert.True(page.CanStop && !page.CanPlay);
+                Assert.True(SpinWait.SpinUntil(() => effect.IsPlaying && page.CanStop, 2000));
+                Assert.False(page.CanPlay);
                 page.StopEffectCommand.Execute(null);
-                Assert.True(SpinWait.SpinUntil(() => !effect.IsPlaying, 2000));
-                Assert.True(page.CanPlay);
+                Assert.True(SpinWait.SpinUntil(() => !effect.IsPlaying && page.CanPlay, 2000));
 
                 // A finite effect is stopped once its duration has passed.
                 page.Duration = 0.5;
                 page.PlayEffectCommand.Execute(null);
                 Assert.True(SpinWait.SpinUntil(() => effect.IsPlaying, 2000));
-                Assert.True(SpinWait.SpinUntil(() => !effect.IsPlaying, 3000));
-                Assert.False(joystick.Model.DirectInputDeviceModel.IsPlaying);
+                Assert.True(SpinWait.SpinUntil(() => !effect.IsPlaying && !joystick.Model.DirectInputDeviceModel.IsPlaying, 3000));
             }
         }
 
