@@ -261,7 +261,7 @@ namespace WpfCan
                     {
                         lock (_readLock)
                         {
-                            if (!_readQueue.Any(o => o.Owner == currentOp.Owner && o.ReadMode == ReadMode.Initial))
+                            if (currentOp.Owner != null && !_readQueue.Any(o => o.Owner == currentOp.Owner && o.ReadMode == ReadMode.Initial))
                                 currentOp.Owner.InitialReadComplete = true;
                         }
                         if (_readQueue.Count == 0)
@@ -277,7 +277,7 @@ namespace WpfCan
                         continue;
                     }
                     else
-                        _hasHighPrioOperations = false;
+                        _hasHighPrioOperations = _readOpsLists[0].Count > 0;
                 }
 
                 if (!_hasHighPrioOperations)
@@ -287,8 +287,8 @@ namespace WpfCan
         }
 
         /// <summary>
-        /// Empties the node list and all scheduling. Registered objects keep their Owner and
-        /// subscriptions, so ChangeUpdateMode still accepts them.
+        /// Empties the node list and all scheduling, and forgets the registered objects, so a node
+        /// registered again is scheduled and written once. The objects keep their Owner.
         /// </summary>
         public void ClearModels()
         {
@@ -304,6 +304,9 @@ namespace WpfCan
                 _readQueue.Clear();
                 for (int i = 0; i < _readOpsLists.Count(); i++)
                     _readOpsLists[i].Clear();
+                foreach (SdoObject o in _registeredSdos)
+                    o.ValueChangedFromApp -= Sdo_ValueChangedFromApp;
+                _registeredSdos.Clear();
                 ResetPrioIndices();
             }
         }
@@ -346,12 +349,14 @@ namespace WpfCan
                         o.Owner = null;
                     }
                 }
+                // Reset under the lock that shrank the lists, so the worker never indexes past
+                // their end.
+                for (int i = 0; i < _prioIndex.Count(); i++)
+                    _prioIndex[i] = 0;
             }               
 
             if (_registeredNodes.Contains(nodeModel))
                 _registeredNodes.Remove(nodeModel);
-            for (int i = 0; i < _prioIndex.Count(); i++)
-                _prioIndex[i] = 0;
             Console.WriteLine("Unregistered node " + nodeModel.NodeId);
         }
 
@@ -465,13 +470,18 @@ namespace WpfCan
         {
             int tries = 0;
             int value;
-            while ((int)IOController.SdoRead(op.Owner.NodeId, op.Index, op.Subindex, out value, DEFAULT_SDO_TIMEOUT) != 0)
+            // Unregister clears Owner under the read lock, which the worker does not hold here; an
+            // object unregistered meanwhile is not read.
+            IAmNode owner = op.Owner;
+            if (owner == null)
+                return false;
+            while ((int)IOController.SdoRead(owner.NodeId, op.Index, op.Subindex, out value, DEFAULT_SDO_TIMEOUT) != 0)
             {
                 Log.Verbose("SdoRead operation failed, number of tries: {try}", tries + 1);
                 tries++;
                 if (tries >= RetryCount)
                 {
-                    ConnectionLost?.Invoke(this, new ConnectionLostEventArgs(op.Owner));
+                    ConnectionLost?.Invoke(this, new ConnectionLostEventArgs(owner));
                     return false;
                 }
             }

@@ -77,8 +77,8 @@ namespace ObviTro.Tests
             Assert.Equal("A", node.A.Name);
             Assert.Equal("Named", node.D.Name);
 
-            Assert.True(SpinWait.SpinUntil(() => node.InitialReadComplete, 2000));
-            Assert.True(raised);
+            // The worker sets the node's flag just before it raises the event.
+            Assert.True(SpinWait.SpinUntil(() => node.InitialReadComplete && raised, 2000));
             Assert.Equal(111, node.A.Value);
             Assert.Equal(-1, node.B.Value);
             Assert.Equal(0xFFFFFFFEu, node.C.Value);
@@ -195,6 +195,14 @@ namespace ObviTro.Tests
             reads = Reads(2);
             Thread.Sleep(150);
             Assert.Equal(reads, Reads(2));
+
+            // Registered again after the clear, its objects are written and stored once.
+            _sync.Register(second);
+            second.A.Value = 5;
+            Assert.True(SpinWait.SpinUntil(() => _node.Downloads(0x3000, 1) > 0, 2000));
+            Thread.Sleep(100);
+            Assert.Equal(1, _node.Downloads(0x3000, 1));
+            _sync.StoreUpdateConfiguration();
         }
     }
 }
