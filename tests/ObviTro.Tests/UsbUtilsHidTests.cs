@@ -25,6 +25,9 @@ namespace ObviTro.Tests
             Assert.Equal("ENUM 2", Library.GetUsage(UsagePageCode.MonitorEnumeratedValues, 2).Description);
             Assert.Null(Library.GetUsage(UsagePageCode.KeyboardKeypad, 4));
             Assert.Null(Library.GetUsage(UsagePageCode.GenericDesktopControls, 0x03));
+            Assert.Equal("Data Field: Hour", Library.GetUsage(UsagePageCode.Sensor, 0x525)?.Description);
+            // A selector is not a usage switch.
+            Assert.False(Library.GetUsage(UsagePageCode.GenericDesktopControls, 0xC4).Types.HasFlag(UsageType.UsageSwitch));
 
             // The last usage of each page the assembly holds (some are empty) is found by its
             // page and id.

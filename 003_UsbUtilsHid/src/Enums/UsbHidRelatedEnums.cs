@@ -471,7 +471,7 @@ public enum UsageType
     OnOffControl = 0x100,       // On/Off Control - boolean on or off.
     OneShotControl = 0x200,     // One Shot Control - start a process.
     ReTriggerControl = 0x400,   // Re-Trigger Control - re-start a process; specific time duration.
-    Selector = 0x8000,          // Selector - named array of choices; state selector.
+    Selector = 0x800,           // Selector - named array of choices; state selector.
     StaticFlag = 0x1000,        // Static flag value.
     StaticValue = 0x2000,       // Static data value - non-changing value.
     UsageModifier = 0x4000,     // Usage modifier.

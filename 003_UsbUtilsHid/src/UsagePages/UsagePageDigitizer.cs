@@ -84,7 +84,7 @@ namespace UsbUtils.Hid.UsagePages
         /// </summary>
         public static readonly HidUsage ContactCountMaximum = new HidUsage(0x55, UsagePageCode.Digitizer, UsageType.StaticValue, "Contact Count Maximum");
         public static readonly HidUsage ScanTime = new HidUsage(0x56, UsagePageCode.Digitizer, UsageType.DynamicValue, "Scan Time");
-        public static readonly HidUsage SurfaceWidth = new HidUsage(0x57, UsagePageCode.Digitizer, UsageType.DynamicFlag, "Surface Width");
+        public static readonly HidUsage SurfaceSwitch = new HidUsage(0x57, UsagePageCode.Digitizer, UsageType.DynamicFlag, "Surface Switch");
         public static readonly HidUsage ButtonSwitch = new HidUsage(0x58, UsagePageCode.Digitizer, UsageType.DynamicFlag, "Button Switch");
         public static readonly HidUsage PadType = new HidUsage(0x59, UsagePageCode.Digitizer, UsageType.StaticFlag, "Pad Type");
         public static readonly HidUsage SecondaryBarrelSwitch = new HidUsage(0x5A, UsagePageCode.Digitizer, UsageType.MomentaryControl, "Secondary Barrel Switch");
@@ -226,7 +226,7 @@ usageById.Add(DeviceIdentifier.Usage, DeviceIdentifier);
 usageById.Add(ContactCount.Usage, ContactCount);
 usageById.Add(ContactCountMaximum.Usage, ContactCountMaximum);
 usageById.Add(ScanTime.Usage, ScanTime);
-usageById.Add(SurfaceWidth.Usage, SurfaceWidth);
+usageById.Add(SurfaceSwitch.Usage, SurfaceSwitch);
 usageById.Add(ButtonSwitch.Usage, ButtonSwitch);
 usageById.Add(PadType.Usage, PadType);
 usageById.Add(SecondaryBarrelSwitch.Usage, SecondaryBarrelSwitch);

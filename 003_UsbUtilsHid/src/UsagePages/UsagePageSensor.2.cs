@@ -349,6 +349,7 @@ namespace UsbUtils.Hid.UsagePages
 			usageById.Add(DataFieldYear.Usage, DataFieldYear);
 			usageById.Add(DataFieldMonth.Usage, DataFieldMonth);
 			usageById.Add(DataFieldDay.Usage, DataFieldDay);
+			usageById.Add(DataFieldHour.Usage, DataFieldHour);
 			usageById.Add(DataFieldMinute.Usage, DataFieldMinute);
 			usageById.Add(DataFieldSecond.Usage, DataFieldSecond);
 			usageById.Add(DataFieldMillisecond.Usage, DataFieldMillisecond);

@@ -1083,8 +1083,8 @@ namespace UsbUtils.Hid.UsagePages
                 UsageType.StaticValue, "Data Field: Percent of Range");
         
         /// <summary>
-        /// The time data fields start at 1312 (0x520). 1316 and 1317 have no entry, so Day at 1315
-        /// is followed by Minute at 1318.
+        /// The time data fields start at 1312 (0x520). 1316 has no entry, so Day at 1315 is
+        /// followed by Hour at 1317.
         /// </summary>
         public static readonly HidUsage DataFieldTime = new HidUsage(1312, UsagePageCode.Sensor,
                 UsageType.StaticValue, "Data Field: Time");
@@ -1097,6 +1097,9 @@ namespace UsbUtils.Hid.UsagePages
 
         public static readonly HidUsage DataFieldDay = new HidUsage(1315, UsagePageCode.Sensor,
                 UsageType.StaticValue, "Data Field: Day");
+
+        public static readonly HidUsage DataFieldHour = new HidUsage(1317, UsagePageCode.Sensor,
+                UsageType.StaticValue, "Data Field: Hour");
 
         public static readonly HidUsage DataFieldMinute = new HidUsage(1318, UsagePageCode.Sensor,
                 UsageType.StaticValue, "Data Field: Minute");

@@ -124,7 +124,9 @@ namespace UsbUtils
                     // on 64-bit, and 4 plus one character on 32-bit (6 with two-byte characters).
                     deviceInterfaceDetailData.cbSize = IntPtr.Size == 8 ? 8 : 4 + Marshal.SystemDefaultCharSize;
                     uint requiredSize = 0;
-                    int deviceInterfaceDetailDataSize = BUFFER_SIZE;
+                    // The whole marshalled structure, whose path holds 256 characters rather than
+                    // BUFFER_SIZE bytes.
+                    int deviceInterfaceDetailDataSize = Marshal.SizeOf(deviceInterfaceDetailData);
                     bool gotDetail = SetupDiGetDeviceInterfaceDetail(hDevInfo, ref deviceInterfaceData, ref deviceInterfaceDetailData, (uint)deviceInterfaceDetailDataSize, ref requiredSize, ref deviceInfoData);
 
                     if (gotDetail)
@@ -151,9 +153,9 @@ namespace UsbUtils
                             if (!gotInfo)
                             {
                                 int err = Marshal.GetLastWin32Error();
-                                // A failed property read ends the whole enumeration, so interfaces
-                                // after it are not added.
-                                break;
+                                // A failed property read skips only this interface; the ones after
+                                // it are still added.
+                                continue;
                             }
 
                             // The property bytes are in the layout the byte-array Guid constructor
