@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Media;
 using System.Windows.Data;
 
@@ -17,7 +18,12 @@ namespace Garmevik
                 {
                     var color = (Color)value;
                     double doubleAlpha = 1;
-                    double.TryParse(parameter.ToString(), out doubleAlpha);
+                    // A parameter such as "0.5" or a Double resource is read the same in every
+                    // culture; one that does not parse keeps the colour opaque.
+                    if (!double.TryParse(System.Convert.ToString(parameter, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out doubleAlpha))
+                    {
+                        doubleAlpha = 1;
+                    }
                     // The fraction is scaled to a byte and truncated, e.g. 0.5 * 255 = 127.5 gives
                     // alpha 127.
                     byte newAlpha = (byte)(doubleAlpha * 255);

@@ -222,7 +222,9 @@ namespace Garmevik.Serilog.InAppLogger
                     default:
                         break;
                 }
-                // When the interval elapses, the handler stops the timer and fades the header out.
+                // Restarted, so the interval counts from this message; when it elapses, the handler
+                // stops the timer and fades the header out.
+                _headerMsgTimer.Stop();
                 _headerMsgTimer.Start();
                 _sbFadeIn.Begin(this, isControllable: true);
             }));
