@@ -87,6 +87,8 @@ namespace ObviTro.Tests
 
                     calibration.ResetMinMaxValues();
                     Assert.Equal(new[] { 1000, 1000, 1000 }, new[] { view.CalibMin, view.CalibCenter, view.CalibMax });
+                    // The reading the range collapsed to is the center.
+                    Assert.Equal(0, view.PositionValue);
 
                     calibration.SaveCurrentAxisCalibration();
                     Assert.Null(model.CurrentlyCalibratingAxis);

@@ -141,6 +141,8 @@ namespace ObviTro.Tests
             {
                 SimulatedNode node = bus.AddNode(3);
                 bus.AddNode(4);
+                // Before any connection there is nothing to reset.
+                bus.Controller.ResetAllNodes();
                 bus.Connect(nodes: 2);
                 bus.Controller.ResetAllNodes();
                 Assert.Equal(1, node.ResetCount);

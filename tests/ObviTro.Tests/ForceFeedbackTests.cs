@@ -94,9 +94,16 @@ namespace ObviTro.Tests
         {
             using (var joystick = new TestJoystick(hasForceFeedback: true))
             {
+                var page = new DirectInputViewModel(joystick.Model, joystick.Controller);
                 joystick.Connect();
                 Assert.False(joystick.Model.DirectInputDeviceModel.HasFFB);
                 Assert.Empty(joystick.DirectInputDevice.Effects);
+
+                // Without an effect, edits and Play change nothing.
+                page.Amplitude = 20;
+                page.Direction = 90;
+                joystick.Controller.DirectInputController.PlayEffect();
+                Assert.False(page.CanStop);
             }
         }
     }

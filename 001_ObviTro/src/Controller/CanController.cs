@@ -203,8 +203,9 @@ namespace ObviTro.Controller
         {
             if (!_isConnected)
             {
-                Serilog.Log.Debug("Resetting all CAN nodes");
+                return;
             }
+            Serilog.Log.Debug("Resetting all CAN nodes");
             // Loops over a copy sorted by node ID, so nodes added during the loop cannot break the
             // enumeration.
             foreach (CanNodeModel canNodeModel in _canDeviceModel.CanNodes.ToList().OrderBy(o => o.NodeId))

@@ -129,7 +129,7 @@ namespace ObviTro.Controller
             _periodicForce = new PeriodicForce();
             _constantForce = new ConstantForce();
             _conditionSet = new ConditionSet();
-            _conditionSet.Conditions = new Condition[2];
+            _conditionSet.Conditions = new Condition[_actuators.Length];
             _envelope = new Envelope();
 
             CreateTestEffect();
@@ -285,6 +285,12 @@ namespace ObviTro.Controller
         /// </summary>
         private void OnModelPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
+            // Without a test effect (no FFB, a failed setup, or disconnected) there is nothing to
+            // update.
+            if (_effect == null)
+            {
+                return;
+            }
             switch (e.PropertyName)
             {
                 case "Amplitude":
@@ -292,7 +298,7 @@ namespace ObviTro.Controller
                     {
                         UpdatePeriodicParams();
                     }
-                    else
+                    else if (_model.EffectCategory == FFBEffectCategory.Constant)
                     {
                         UpdateConstantParams();
                     }
@@ -316,7 +322,11 @@ namespace ObviTro.Controller
                 case "Frequency":
                 case "Phase":
                 case "PeriodicOffset":
-                    UpdatePeriodicParams();
+                    // Type-specific parameters go only to an effect of their own category.
+                    if (_model.EffectCategory == FFBEffectCategory.Periodic)
+                    {
+                        UpdatePeriodicParams();
+                    }
                     break;
                 case "Deadband":
                 case "PositiveCoeff":
@@ -324,7 +334,10 @@ namespace ObviTro.Controller
                 case "PositiveSaturation":
                 case "NegativeSaturation":
                 case "ConditionalOffset":
-                    UpdateConditionalParams();
+                    if (_model.EffectCategory == FFBEffectCategory.Conditional)
+                    {
+                        UpdateConditionalParams();
+                    }
                     break;
                 case "FadeIn":
                 case "FadeOut":
@@ -335,32 +348,43 @@ namespace ObviTro.Controller
 
         public void PlayEffect()
         {
-            Serilog.Log.Information("Starting FFB effect");
-            // Re-sends the type-specific parameters so the effect plays with the current model
-            // values.
-            UpdateEffectParams();
-            _effect.Start(1);
-            _model.IsPlaying = true;
-            // An infinite duration (-1) gets no stop timer, so the effect runs until StopEffect is
-            // called.
-            if (GetDuration() > 0)
+            lock (_lock)
             {
-                // For example, Duration 2 gives 2000 ms. The timer auto-resets, but StopEffect
-                // stops it on the first tick.
-                _effectWatchTimer.Interval = _model.Duration * 1000; // multiply by 1000 to convert from s to ms
-                _effectWatchTimer.Start();
+                // A device without a test effect has nothing to play.
+                if (_effect == null)
+                {
+                    return;
+                }
+                Serilog.Log.Information("Starting FFB effect");
+                // Re-sends the type-specific parameters so the effect plays with the current model
+                // values.
+                UpdateEffectParams();
+                _effect.Start(1);
+                _model.IsPlaying = true;
+                // An infinite duration (-1) gets no stop timer, so the effect runs until StopEffect is
+                // called.
+                if (GetDuration() > 0)
+                {
+                    // For example, Duration 2 gives 2000 ms. The timer auto-resets, but StopEffect
+                    // stops it on the first tick.
+                    _effectWatchTimer.Interval = _model.Duration * 1000; // multiply by 1000 to convert from s to ms
+                    _effectWatchTimer.Start();
+                }
             }
         }
 
         public void StopEffect()
         {
-            Serilog.Log.Information("Stopping FFB effect");
-            _effectWatchTimer.Stop();
-            if (_effect != null)
+            lock (_lock)
             {
-                _effect.Stop();
+                Serilog.Log.Information("Stopping FFB effect");
+                _effectWatchTimer.Stop();
+                if (_effect != null)
+                {
+                    _effect.Stop();
+                }
+                _model.IsPlaying = false;
             }
-            _model.IsPlaying = false;
         }
 
         /// <summary>
@@ -369,105 +393,108 @@ namespace ObviTro.Controller
         /// </summary>
         public void CreateTestEffect()
         {
-            if (_actuators == null)
+            lock (_lock)
             {
-                return;
+                if (_actuators == null)
+                {
+                    return;
+                }
+                // dispose running effect
+                if (_effect != null)
+                {
+                    _effect.Stop();
+                    _effect.Unload();
+                    _effect.Dispose();
+                }
+
+                _dirVector[0] = GetDirection();
+                _envelope.AttackLevel = 0;
+                _envelope.FadeLevel = 0;
+
+                _envelope.AttackTime = GetAttackTime();
+                _envelope.FadeTime = GetReleaseTime();
+
+                // create and set the EffectParameters
+                _effectParams.Flags = EffectFlags.ObjectIds | EffectFlags.Polar;
+                _effectParams.Duration = GetDuration();
+                _effectParams.Gain = GetGain();
+                _effectParams.SetAxes(_actuators, _dirVector);
+                _effectParams.SamplePeriod = 0;
+                _effectParams.StartDelay = 0;
+                _effectParams.TriggerButton = -1;
+                _effectParams.TriggerRepeatInterval = 0;
+
+                _effectParams.Envelope = _envelope;
+
+                switch (_model.EffectCategory)
+                {
+                    case FFBEffectCategory.Constant:
+                        _constantForce.Magnitude = GetAmplitude();
+                        _effectParams.Parameters = _constantForce;
+                        break;
+
+                    case FFBEffectCategory.Periodic:
+                        _periodicForce.Magnitude = GetAmplitude();
+                        _periodicForce.Offset = GetPeriodicOffset();
+                        _periodicForce.Phase = GetPhase();
+                        _periodicForce.Period = GetPeriod();
+                        _effectParams.Parameters = _periodicForce;
+                        break;
+
+                    case FFBEffectCategory.Conditional:
+                        for (int i = 0; i < _actuators.Length; i++)
+                        {
+                            _conditionSet.Conditions[i] = new Condition();
+                            _conditionSet.Conditions[i].PositiveSaturation = GetPosSat();
+                            _conditionSet.Conditions[i].NegativeCoefficient = GetNegCoeff();
+                            _conditionSet.Conditions[i].NegativeSaturation = GetNegSat();
+                            _conditionSet.Conditions[i].Offset = GetConditionalOffset();
+                            _conditionSet.Conditions[i].DeadBand = GetDeadband();
+                        }
+                        _effectParams.Parameters = _conditionSet;
+                        break;
+                }
+
+                Guid effectGuid = EffectGuid.ConstantForce;
+                switch (_model.EffectType)
+                {
+                    case FFBEffectType.ConstantForce:
+                        effectGuid = EffectGuid.ConstantForce;
+                        break;
+                    case FFBEffectType.Sine:
+                        effectGuid = EffectGuid.Sine;
+                        break;
+                    case FFBEffectType.Square:
+                        effectGuid = EffectGuid.Square;
+                        break;
+                    case FFBEffectType.Triangle:
+                        effectGuid = EffectGuid.Triangle;
+                        break;
+                    case FFBEffectType.SawtoothDown:
+                        effectGuid = EffectGuid.SawtoothDown;
+                        break;
+                    case FFBEffectType.SawtoothUp:
+                        effectGuid = EffectGuid.SawtoothUp;
+                        break;
+                    case FFBEffectType.Spring:
+                        effectGuid = EffectGuid.Spring;
+                        break;
+                    case FFBEffectType.Damper:
+                        effectGuid = EffectGuid.Damper;
+                        break;
+                    default:
+                        effectGuid = EffectGuid.ConstantForce;
+                        break;
+                }
+
+                // create the effect
+                _effect = new Effect(_joystick, effectGuid, _effectParams);
+                // Sends the category's type-specific parameters again through SetParameters once the
+                // effect exists.
+                UpdateEffectParams();
+
+                Serilog.Log.Verbose("Effect of type {effectType} created.", _model.EffectType);
             }
-            // dispose running effect
-            if (_effect != null)
-            {
-                _effect.Stop();
-                _effect.Unload();
-                _effect.Dispose();
-            }
-
-            _dirVector[0] = GetDirection();
-            _envelope.AttackLevel = 0;
-            _envelope.FadeLevel = 0;
-
-            _envelope.AttackTime = GetAttackTime();
-            _envelope.FadeTime = GetReleaseTime();
-
-            // create and set the EffectParameters
-            _effectParams.Flags = EffectFlags.ObjectIds | EffectFlags.Polar;
-            _effectParams.Duration = GetDuration();
-            _effectParams.Gain = GetGain();
-            _effectParams.SetAxes(_actuators, _dirVector);
-            _effectParams.SamplePeriod = 0;
-            _effectParams.StartDelay = 0;
-            _effectParams.TriggerButton = -1;
-            _effectParams.TriggerRepeatInterval = 0;
-
-            _effectParams.Envelope = _envelope;
-
-            switch (_model.EffectCategory)
-            {
-                case FFBEffectCategory.Constant:
-                    _constantForce.Magnitude = GetAmplitude();
-                    _effectParams.Parameters = _constantForce;
-                    break;
-
-                case FFBEffectCategory.Periodic:
-                    _periodicForce.Magnitude = GetAmplitude();
-                    _periodicForce.Offset = GetPeriodicOffset();
-                    _periodicForce.Phase = GetPhase();
-                    _periodicForce.Period = GetPeriod();
-                    _effectParams.Parameters = _periodicForce;
-                    break;
-
-                case FFBEffectCategory.Conditional:
-                    for (int i = 0; i < _actuators.Length; i++)
-                    {
-                        _conditionSet.Conditions[i] = new Condition();
-                        _conditionSet.Conditions[i].PositiveSaturation = GetPosSat();
-                        _conditionSet.Conditions[i].NegativeCoefficient = GetNegCoeff();
-                        _conditionSet.Conditions[i].NegativeSaturation = GetNegSat();
-                        _conditionSet.Conditions[i].Offset = GetConditionalOffset();
-                        _conditionSet.Conditions[i].DeadBand = GetDeadband();
-                    }
-                    _effectParams.Parameters = _conditionSet;
-                    break;
-            }
-
-            Guid effectGuid = EffectGuid.ConstantForce;
-            switch (_model.EffectType)
-            {
-                case FFBEffectType.ConstantForce:
-                    effectGuid = EffectGuid.ConstantForce;
-                    break;
-                case FFBEffectType.Sine:
-                    effectGuid = EffectGuid.Sine;
-                    break;
-                case FFBEffectType.Square:
-                    effectGuid = EffectGuid.Square;
-                    break;
-                case FFBEffectType.Triangle:
-                    effectGuid = EffectGuid.Triangle;
-                    break;
-                case FFBEffectType.SawtoothDown:
-                    effectGuid = EffectGuid.SawtoothDown;
-                    break;
-                case FFBEffectType.SawtoothUp:
-                    effectGuid = EffectGuid.SawtoothUp;
-                    break;
-                case FFBEffectType.Spring:
-                    effectGuid = EffectGuid.Spring;
-                    break;
-                case FFBEffectType.Damper:
-                    effectGuid = EffectGuid.Damper;
-                    break;
-                default:
-                    effectGuid = EffectGuid.ConstantForce;
-                    break;
-            }
-
-            // create the effect
-            _effect = new Effect(_joystick, effectGuid, _effectParams);
-            // Sends the category's type-specific parameters again through SetParameters once the
-            // effect exists.
-            UpdateEffectParams();
-
-            Serilog.Log.Verbose("Effect of type {effectType} created.", _model.EffectType);
         }
 
         private void UpdateEffectParams()
@@ -490,15 +517,16 @@ namespace ObviTro.Controller
 
         private int GetAttackTime()
         {
-            // For example, Duration 4 and FadeIn 0.5 give 4 / 2 * 0.5 * 10000 = 10000. Attack and
-            // fade can each take at most half of the duration.
-            return (int)(_model.Duration / 2 * _model.FadeIn * 10000); // The factor `* 10000` because we need this value in ms and normalysed from 0 to 1
+            // FadeIn is a percentage of half the duration, in seconds: Duration 3 and FadeIn 20
+            // give 3 / 2 * 20 * 10000 = 300000 µs. Attack and fade can each take at most half of
+            // the duration.
+            return (int)(_model.Duration / 2 * _model.FadeIn * 10000); // The factor `* 10000` turns seconds times percent into microseconds
         }
 
         private int GetReleaseTime()
         {
             // The duration of decay by the envelope as a percentage of Duration
-            return (int)(_model.Duration / 2 * _model.FadeOut * 10000); // The factor `* 10000` because we need this value in ms and normalysed from 0 to 1
+            return (int)(_model.Duration / 2 * _model.FadeOut * 10000); // The factor `* 10000` turns seconds times percent into microseconds
         }
 
         private void UpdateEnvelope()
@@ -688,6 +716,11 @@ namespace ObviTro.Controller
             lock (_lock)
             {
                 Disconnect();
+                if (_model != null)
+                {
+                    _model.PropertyChanged -= OnModelPropertyChanged;
+                }
+                _effectWatchTimer.Dispose();
                 _dInput.Dispose();
             }
         }

@@ -80,59 +80,64 @@ namespace ObviTro.Controller
             Log.Verbose("Rediscover connected devices");
             List<JoystickDeviceModel> discoveredDevices = DiscoverDevices();
 
-            // remove unplugged devices
-            try
+            // The timer thread changes Devices while WPF reads it and the mode switch swaps in it,
+            // so every change holds the collection's lock.
+            lock (_mainModel.DevicesCollectionLock)
             {
-                // The catch covers Devices changing while it is enumerated, including through the
-                // Remove below. The pass then ends, and later ticks remove whatever is still
-                // stale.
-                foreach (JoystickDeviceModel mainModelDevice in _mainModel.Devices)
+                // remove unplugged devices
+                try
+                {
+                    // The catch covers Devices changing while it is enumerated, including through the
+                    // Remove below. The pass then ends, and later ticks remove whatever is still
+                    // stale.
+                    foreach (JoystickDeviceModel mainModelDevice in _mainModel.Devices)
+                    {
+                        bool found = false;
+                        foreach (JoystickDeviceModel discoveredDevice in discoveredDevices)
+                        {
+                            if (discoveredDevice.UsbHidDeviceModel.Device.DevicePath == mainModelDevice.UsbHidDeviceModel.Device.DevicePath)
+                            {
+                                found = true;
+                            }
+                        }
+                        if (!found)
+                        {
+                            _mainModel.Devices.Remove(mainModelDevice);
+                        }
+                    }
+                }
+                catch (InvalidOperationException)
+                {
+                    Log.Debug("Main devices collection was modified while iteraing over it.");
+                }
+
+                // add newly plugged devices
+                foreach (JoystickDeviceModel discoveredDevice in discoveredDevices)
                 {
                     bool found = false;
-                    foreach (JoystickDeviceModel discoveredDevice in discoveredDevices)
+                    // Devices is updated inside this loop, so a device that appears twice in
+                    // discoveredDevices is added only once.
+                    foreach (JoystickDeviceModel mainDevice in _mainModel.Devices)
                     {
-                        if (discoveredDevice.UsbHidDeviceModel.Device.DevicePath == mainModelDevice.UsbHidDeviceModel.Device.DevicePath)
+                        if (discoveredDevice.UsbHidDeviceModel.Device.DevicePath == mainDevice.UsbHidDeviceModel.Device.DevicePath)
                         {
                             found = true;
                         }
                     }
+
                     if (!found)
                     {
-                        _mainModel.Devices.Remove(mainModelDevice);
+                        // new device found! (or there was no device, on first run)
+                        if(discoveredDevice.IsVelmetoDevice)
+                        {
+                            Log.Information("Found new VELMETO device: {device}", discoveredDevice.Name);
+                        }
+                        else
+                        {
+                            Log.Information("Found new device: {device}", discoveredDevice.Name);
+                        }
+                        _mainModel.Devices.Add(discoveredDevice);
                     }
-                }
-            }
-            catch (InvalidOperationException)
-            {
-                Log.Debug("Main devices collection was modified while iteraing over it.");
-            }
-
-            // add newly plugged devices
-            foreach (JoystickDeviceModel discoveredDevice in discoveredDevices)
-            {
-                bool found = false;
-                // Devices is updated inside this loop, so a device that appears twice in
-                // discoveredDevices is added only once.
-                foreach (JoystickDeviceModel mainDevice in _mainModel.Devices)
-                {
-                    if (discoveredDevice.UsbHidDeviceModel.Device.DevicePath == mainDevice.UsbHidDeviceModel.Device.DevicePath)
-                    {
-                        found = true;
-                    }
-                }
-
-                if (!found)
-                {
-                    // new device found! (or there was no device, on first run)
-                    if(discoveredDevice.IsVelmetoDevice)
-                    {
-                        Log.Information("Found new VELMETO device: {device}", discoveredDevice.Name);
-                    }
-                    else
-                    {
-                        Log.Information("Found new device: {device}", discoveredDevice.Name);
-                    }
-                    _mainModel.Devices.Add(discoveredDevice);
                 }
             }
             discoveredDevices.Clear();
@@ -296,11 +301,18 @@ namespace ObviTro.Controller
         public int SwapRegisteredDevice(JoystickDeviceModel oldDevice, JoystickDeviceModel newDevice)
         {
             int index = -1;
-            if ((index = _mainModel.Devices.IndexOf(oldDevice)) != -1)
+            lock (_mainModel.DevicesCollectionLock)
             {
-                System.Console.WriteLine("old device found");
-                _mainModel.Devices.RemoveAt(index);
-                _mainModel.Devices.Insert(index, newDevice);
+                if ((index = _mainModel.Devices.IndexOf(oldDevice)) != -1)
+                {
+                    System.Console.WriteLine("old device found");
+                    _mainModel.Devices.RemoveAt(index);
+                    _mainModel.Devices.Insert(index, newDevice);
+                }
+            }
+            // Selecting connects the device, which is done outside the lock.
+            if (index != -1)
+            {
                 _mainModel.SelectedDevice = newDevice;
             }
 
@@ -309,7 +321,10 @@ namespace ObviTro.Controller
 
         public void RemoveCurrentDevice()
         {
-            _mainModel.Devices.Remove(_mainModel.SelectedDevice);
+            lock (_mainModel.DevicesCollectionLock)
+            {
+                _mainModel.Devices.Remove(_mainModel.SelectedDevice);
+            }
         }
         #endregion
         #endregion

@@ -101,6 +101,8 @@ namespace ObviTro.Controller
             {
                 Log.Error(e, "Error adding missing calibration data in registry");
             }
+            // The axis keys opened from it stay open in their models; the instance key is done.
+            regInstance?.Dispose();
 
             Log.Verbose("...finished initializing calibration data");
         }

@@ -169,38 +169,43 @@ namespace ObviTro.Controller
         public void EstablishConnection(HidDeviceModel hidDeviceModel)
         {
             Log.Verbose("Establishing connection through USB HID...");
-            Disconnect();
-            Log.Verbose("Threading lock aquired");
-            _hidDeviceModel = hidDeviceModel;
-            HidDevice hidDevice = _hidDeviceModel.Device;
-
-            _reportDescriptor = hidDevice.GetReportDescriptor();
-            DetectDeviceInputs(_hidDeviceModel, _reportDescriptor);
-
-            foreach (DeviceItem deviceItem in _reportDescriptor.DeviceItems)
-            {
-                DeviceItemInputParser deviceItemInputParser = deviceItem.CreateDeviceItemInputParser();
-
-                _inputParserList.Add(deviceItemInputParser);
-            }
-
-            _hidDeviceInputReceiver = _reportDescriptor.CreateHidDeviceInputReceiver();
-
-            if (!_hidDeviceModel.Device.TryOpen(out _hidStream))
+            // Reports arrive on the receiver's thread, so connecting, reading and disconnecting
+            // take turns on one lock.
+            lock (_lock)
             {
                 Disconnect();
-                return;
+                Log.Verbose("Threading lock aquired");
+                _hidDeviceModel = hidDeviceModel;
+                HidDevice hidDevice = _hidDeviceModel.Device;
+
+                _reportDescriptor = hidDevice.GetReportDescriptor();
+                DetectDeviceInputs(_hidDeviceModel, _reportDescriptor);
+
+                foreach (DeviceItem deviceItem in _reportDescriptor.DeviceItems)
+                {
+                    DeviceItemInputParser deviceItemInputParser = deviceItem.CreateDeviceItemInputParser();
+
+                    _inputParserList.Add(deviceItemInputParser);
+                }
+
+                _hidDeviceInputReceiver = _reportDescriptor.CreateHidDeviceInputReceiver();
+
+                if (!_hidDeviceModel.Device.TryOpen(out _hidStream))
+                {
+                    Disconnect();
+                    return;
+                }
+
+                // Sized to the device's largest input report so TryRead can hold any report it
+                // receives.
+                _inputReportBuffer = new byte[_hidDeviceModel.Device.GetMaxInputReportLength()];
+
+                // Subscribing before Start keeps the first Received notification from being missed.
+                _hidDeviceInputReceiver.Received += HidDeviceInputReceiver_Received;
+                _hidDeviceInputReceiver.Start(_hidStream);
+
+                Log.Verbose("...USB HID connected.");
             }
-
-            // Sized to the device's largest input report so TryRead can hold any report it
-            // receives.
-            _inputReportBuffer = new byte[_hidDeviceModel.Device.GetMaxInputReportLength()];
-
-            // Subscribing before Start keeps the first Received notification from being missed.
-            _hidDeviceInputReceiver.Received += HidDeviceInputReceiver_Received;
-            _hidDeviceInputReceiver.Start(_hidStream);
-
-            Log.Verbose("...USB HID connected.");
         }
 
         /// <summary>
@@ -209,32 +214,36 @@ namespace ObviTro.Controller
         /// </summary>
         private void HidDeviceInputReceiver_Received(object sender, EventArgs e)
         {
-            while (_hidDeviceInputReceiver.TryRead(_inputReportBuffer, 0, out Report report))
+            lock (_lock)
             {
-                foreach (DeviceItemInputParser parser in _inputParserList)
+                // A report that waited for the lock while the device was disconnected is dropped.
+                while (_hidDeviceInputReceiver != null && _hidDeviceInputReceiver.TryRead(_inputReportBuffer, 0, out Report report))
                 {
-                    if (parser.TryParseReport(_inputReportBuffer, 0, report))
+                    foreach (DeviceItemInputParser parser in _inputParserList)
                     {
-                        while (parser.HasChanged)
+                        if (parser.TryParseReport(_inputReportBuffer, 0, report))
                         {
-                            int changedIndex = parser.GetNextChangedIndex();
-                            DataValue dataValue = parser.GetValue(changedIndex);
-
-                            uint hidUsageRaw = dataValue.Usages.FirstOrDefault();
-
-                            if (GetPage(hidUsageRaw) == UsagePageCode.Button && _hidDeviceModel.ButtonByUsageAndUsagePage.ContainsKey(hidUsageRaw))
+                            while (parser.HasChanged)
                             {
-                                // Any non-zero logical value counts as pressed.
-                                _hidDeviceModel.ButtonByUsageAndUsagePage[hidUsageRaw].IsPressed = dataValue.GetLogicalValue() != 0;
-                            }
+                                int changedIndex = parser.GetNextChangedIndex();
+                                DataValue dataValue = parser.GetValue(changedIndex);
 
-                            if (_hidDeviceModel.AxisByUsageCombined.ContainsKey(hidUsageRaw))
-                            {
-                                _hidDeviceModel.AxisByUsageCombined[hidUsageRaw].LogicalValue = dataValue.GetLogicalValue();
-                            }
+                                uint hidUsageRaw = dataValue.Usages.FirstOrDefault();
 
+                                if (GetPage(hidUsageRaw) == UsagePageCode.Button && _hidDeviceModel.ButtonByUsageAndUsagePage.ContainsKey(hidUsageRaw))
+                                {
+                                    // Any non-zero logical value counts as pressed.
+                                    _hidDeviceModel.ButtonByUsageAndUsagePage[hidUsageRaw].IsPressed = dataValue.GetLogicalValue() != 0;
+                                }
+
+                                if (_hidDeviceModel.AxisByUsageCombined.ContainsKey(hidUsageRaw))
+                                {
+                                    _hidDeviceModel.AxisByUsageCombined[hidUsageRaw].LogicalValue = dataValue.GetLogicalValue();
+                                }
+
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -246,19 +255,22 @@ namespace ObviTro.Controller
         /// </summary>
         public void Disconnect()
         {
-            if (_hidStream != null)
+            lock (_lock)
             {
-                _hidStream.Close();
-                _hidStream.Dispose();
-                _hidStream = null;
-            }
+                if (_hidStream != null)
+                {
+                    _hidStream.Close();
+                    _hidStream.Dispose();
+                    _hidStream = null;
+                }
 
-            if (_hidDeviceInputReceiver != null)
-            {
-                _hidDeviceInputReceiver.Received -= HidDeviceInputReceiver_Received;
-                _hidDeviceInputReceiver = null;
+                if (_hidDeviceInputReceiver != null)
+                {
+                    _hidDeviceInputReceiver.Received -= HidDeviceInputReceiver_Received;
+                    _hidDeviceInputReceiver = null;
+                }
+                _inputParserList.Clear();
             }
-            _inputParserList.Clear();
         }
 
         public void Dispose()

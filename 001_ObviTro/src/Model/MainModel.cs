@@ -39,6 +39,11 @@ namespace ObviTro.Model
                 RaisePropertyChangedEvent(nameof(Devices));
             }
         }
+        /// <summary>
+        /// The lock WPF takes to read Devices; code changing Devices off the UI thread holds it too.
+        /// </summary>
+        public object DevicesCollectionLock => _devicesCollectionLock;
+
         public JoystickDeviceModel SelectedDevice
         {
             get

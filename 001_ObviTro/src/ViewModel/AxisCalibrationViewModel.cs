@@ -42,13 +42,13 @@ namespace ObviTro.ViewModel
                 {
                     AddChainedProperty(_axis.HidAxis, "LogicalValue", "RawValue");
                     AddChainedProperty(_axis.HidAxis, "LogicalValue", "PositionValue");
-                    // These events are raised only when a new axis is set. Switching to null
-                    // refreshes nothing here.
-                    RaisePropertyChangedEvent("Name");
-                    RaisePropertyChangedEvent("RawValue");
-                    RaisePropertyChangedEvent("PositionValue");
-                    RaisePropertyChangedEvent("HasCustomCenter");
                 }
+                // Raised for a new axis and for a switch to none, so the view never keeps the old
+                // axis.
+                RaisePropertyChangedEvent("Name");
+                RaisePropertyChangedEvent("RawValue");
+                RaisePropertyChangedEvent("PositionValue");
+                RaisePropertyChangedEvent("HasCustomCenter");
             });
 
             AddChainedProperty(_model, "CurrentlyCalibratingAxis", "RawValue");

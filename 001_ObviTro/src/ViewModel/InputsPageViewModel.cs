@@ -75,6 +75,10 @@ namespace ObviTro.ViewModel
                 {
                     _coolieHatViewModel = new CoolieHatViewModel(coolieHat);
                 }
+                else
+                {
+                    _coolieHatViewModel = null;
+                }
 
                 List<ButtonViewModel> buttonViewModels = new List<ButtonViewModel>();
                 foreach (var buttonModel in _model.UsbHidDeviceModel.ButtonList)
@@ -198,7 +202,7 @@ namespace ObviTro.ViewModel
                 // again.
                 if (this.IsTestModeAvailable)
                 {
-                    this.ResetTestModeCommand.Execute(this); // reset all buttons
+                    ResetTestMode(this).Wait(); // reset all buttons, done before test mode is disabled below
                     this.IsTestModeActive = false; // disable test mode 
                     this.IsTestModeAvailable = false; //make the button itself disappear so user can't push it anymore
                 }

@@ -272,6 +272,7 @@ namespace ObviTro.ViewModel
             {
                 Console.WriteLine("bg task finished");
                 this._userFeedbackService.IsModeSwitching = false;
+                ResetAbortOffer();
             });
         }
 
@@ -291,7 +292,19 @@ namespace ObviTro.ViewModel
                 this._userFeedbackService.IsModeSwitching = false;
 
                 IsApplyingGripType = false;
+                ResetAbortOffer();
             });
+        }
+
+        /// <summary>
+        /// Stops the abort timer of a finished switch and withdraws its abort offer, so the next
+        /// switch starts counting from zero.
+        /// </summary>
+        private void ResetAbortOffer()
+        {
+            _abortTimer.Stop();
+            CanAbortSwitch = false;
+            AbortInfoHeight = 80;
         }
 
         private void GripTypeWorker_DoWork(object sender, DoWorkEventArgs e)

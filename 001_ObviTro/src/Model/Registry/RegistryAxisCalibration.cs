@@ -116,6 +116,12 @@ namespace ObviTro.Model.Registry
 
             }
 
+            // A reading at Center is 0.5, also when the upper half is empty (Max equal to Center),
+            // where the division below would give NaN.
+            if (rawValue == Center)
+            {
+                return 0.5;
+            }
             int range2 = Max - Center;
             double calibratedValue2 = ((double)(rawValue - Center) / (double)range2) / 2.0 + 0.5;
 
