@@ -3,7 +3,7 @@ using System;
 namespace WpfCan
 {
     /// <summary>
-    /// This interface has to be impleneted by all node models
+    /// This interface has to be implemented by all node models
     /// </summary>
     public interface IAmNode
     {

@@ -53,8 +53,7 @@ namespace WpfCan
 
         public int Read()
         {
-            ISyncValueController sync = Controller;
-            sync.ReadImmediate(this);
+            Controller.ReadImmediate(this);
             return Value;
         }
 

@@ -219,8 +219,7 @@ namespace WpfCan
                 // Queued reads bypass the priority cycle and do not advance its counters.
                 if (_readQueue.Count > 0)
                 {
-                    ret = _readQueue.Dequeue();
-                    return ret;
+                    return _readQueue.Dequeue();
                 }
 
                 //Priority list cycle
@@ -323,7 +322,7 @@ namespace WpfCan
                 {
                     if (p.PropertyType.IsSubclassOf(typeof(SdoObject)))
                     {
-                        SdoObject o = nodeModel.GetType().GetProperty(p.Name).GetValue(nodeModel) as SdoObject;
+                        SdoObject o = p.GetValue(nodeModel) as SdoObject;
                         
                         //remove from registered objects
                         if (_registeredSdos.Contains(o))
@@ -373,7 +372,7 @@ namespace WpfCan
                 {
                     if (p.PropertyType.IsSubclassOf(typeof(SdoObject)))
                     {
-                        SdoObject o = nodeModel.GetType().GetProperty(p.Name).GetValue(nodeModel) as SdoObject;
+                        SdoObject o = p.GetValue(nodeModel) as SdoObject;
 
                         _registeredSdos.Add(o);
 
@@ -475,7 +474,7 @@ namespace WpfCan
             IAmNode owner = op.Owner;
             if (owner == null)
                 return false;
-            while ((int)IOController.SdoRead(owner.NodeId, op.Index, op.Subindex, out value, DEFAULT_SDO_TIMEOUT) != 0)
+            while (IOController.SdoRead(owner.NodeId, op.Index, op.Subindex, out value, DEFAULT_SDO_TIMEOUT) != CommRetCode.OK)
             {
                 Log.Verbose("SdoRead operation failed, number of tries: {try}", tries + 1);
                 tries++;
@@ -551,7 +550,7 @@ namespace WpfCan
                     break;
             }
             Console.WriteLine("Write Sdo "+  op.Name + ": "+value);
-            while ((int)IOController.SdoWrite(op.Owner.NodeId, op.Index, op.Subindex, length, value, DEFAULT_SDO_TIMEOUT) != 0)
+            while (IOController.SdoWrite(op.Owner.NodeId, op.Index, op.Subindex, length, value, DEFAULT_SDO_TIMEOUT) != CommRetCode.OK)
             {
                 Log.Debug("SdoRead operation failed, number of tries: {try}", tries + 1);
                 tries++;
