@@ -71,7 +71,7 @@ namespace UsbUtils.Hid.UsagePages
         public static readonly HidUsage Font7Segment = new HidUsage(66, UsagePageCode.AuxiliaryDisplay, UsageType.StaticFlag, "Font 7-Segment");
         public static readonly HidUsage SevenSegmentDirectMap = new HidUsage(67, UsagePageCode.AuxiliaryDisplay, UsageType.StaticFlag, "7-Segment Direct Map");
         public static readonly HidUsage Font14Segment = new HidUsage(68, UsagePageCode.AuxiliaryDisplay, UsageType.StaticFlag, "Font 14-Segment");
-        public static readonly HidUsage One4SegmentDirectMap = new HidUsage(69, UsagePageCode.AuxiliaryDisplay, UsageType.StaticFlag, "14-Segment Direct Map");
+        public static readonly HidUsage FourteenSegmentDirectMap = new HidUsage(69, UsagePageCode.AuxiliaryDisplay, UsageType.StaticFlag, "14-Segment Direct Map");
         public static readonly HidUsage DisplayBrightness = new HidUsage(70, UsagePageCode.AuxiliaryDisplay, UsageType.DynamicValue, "Display Brightness");
         public static readonly HidUsage DisplayContrast = new HidUsage(71, UsagePageCode.AuxiliaryDisplay, UsageType.DynamicValue, "Display Contrast");
         public static readonly HidUsage CharacterAttribute = new HidUsage(72, UsagePageCode.AuxiliaryDisplay, UsageType.LogicalCollection, "Character Attribute");
@@ -182,7 +182,7 @@ namespace UsbUtils.Hid.UsagePages
                 { Font7Segment.Usage, Font7Segment },
                 { SevenSegmentDirectMap.Usage, SevenSegmentDirectMap },
                 { Font14Segment.Usage, Font14Segment },
-                { One4SegmentDirectMap.Usage, One4SegmentDirectMap },
+                { FourteenSegmentDirectMap.Usage, FourteenSegmentDirectMap },
                 { DisplayBrightness.Usage, DisplayBrightness },
                 { DisplayContrast.Usage, DisplayContrast },
                 { CharacterAttribute.Usage, CharacterAttribute },

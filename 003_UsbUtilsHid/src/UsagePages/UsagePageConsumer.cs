@@ -52,8 +52,8 @@ public class UsagePageConsumer
         usageById.Add(Microphone.Usage, Microphone);
         usageById.Add(Headphone.Usage, Headphone);
         usageById.Add(GraphicEqualizer.Usage, GraphicEqualizer);
-        usageById.Add(One0.Usage, One0);
-        usageById.Add(One00.Usage, One00);
+        usageById.Add(Plus10.Usage, Plus10);
+        usageById.Add(Plus100.Usage, Plus100);
         usageById.Add(AmPm.Usage, AmPm);
         usageById.Add(Power.Usage, Power);
         usageById.Add(Reset.Usage, Reset);
@@ -509,12 +509,12 @@ public class UsagePageConsumer
     public static readonly HidUsage Headphone = new HidUsage(5, UsagePageCode.Consumer, UsageType.ApplicationCollection, "Headphone");
     public static readonly HidUsage GraphicEqualizer = new HidUsage(6, UsagePageCode.Consumer, UsageType.ApplicationCollection, "Graphic Equalizer");
     /// <summary>
-    /// One0 and One00 are shown as "+10" and "+100". Codes 32 to 34 are 0x20 to 0x22 in the
+    /// Plus10 and Plus100 are shown as "+10" and "+100". Codes 32 to 34 are 0x20 to 0x22 in the
     /// hexadecimal numbering used by the standard's tables. All three are OneShotControl, so each
     /// report means one step.
     /// </summary>
-    public static readonly HidUsage One0 = new HidUsage(32, UsagePageCode.Consumer, UsageType.OneShotControl, "+10");
-    public static readonly HidUsage One00 = new HidUsage(33, UsagePageCode.Consumer, UsageType.OneShotControl, "+100");
+    public static readonly HidUsage Plus10 = new HidUsage(32, UsagePageCode.Consumer, UsageType.OneShotControl, "+10");
+    public static readonly HidUsage Plus100 = new HidUsage(33, UsagePageCode.Consumer, UsageType.OneShotControl, "+100");
     public static readonly HidUsage AmPm = new HidUsage(34, UsagePageCode.Consumer, UsageType.OneShotControl, "AM/PM");
     /// <summary>
     /// Codes 48 to 53 (0x30 to 0x35). The types differ inside this short run: Power and

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
-using static UsbUtils.UsbManager;
 using System.Linq;
 using UsbUtils.Hid;
 
@@ -91,12 +90,12 @@ namespace UsbUtils
             // Initialize an empty Dictionary to store the device paths and container IDs
             Dictionary<string, Guid> devicePathContainerIdDictionary = new Dictionary<string, Guid>();
             // Obtain a handle to the device information set for devices of the relevant device interface class.
-            Guid HidGuid = new Guid();
-            HidD_GetHidGuid(ref HidGuid);
+            Guid hidGuid = new Guid();
+            HidD_GetHidGuid(ref hidGuid);
             // Asks only for devices present now, with the class GUID read as a device interface
             // class; without DIGCF_DEVICEINTERFACE the interface enumeration below would find
             // nothing.
-            IntPtr hDevInfo = SetupDiGetClassDevs(ref HidGuid, IntPtr.Zero, IntPtr.Zero, DIGCF_PRESENT | DIGCF_DEVICEINTERFACE);
+            IntPtr hDevInfo = SetupDiGetClassDevs(ref hidGuid, IntPtr.Zero, IntPtr.Zero, DIGCF_PRESENT | DIGCF_DEVICEINTERFACE);
             // The call returns -1 rather than zero on failure, so the handle is compared as a
             // 64-bit value against INVALID_HANDLE_VALUE.
             if (hDevInfo.ToInt64() != INVALID_HANDLE_VALUE)
@@ -109,7 +108,7 @@ namespace UsbUtils
                     deviceInterfaceData.cbSize = Marshal.SizeOf(deviceInterfaceData);
                     // The index runs from zero, and the call returns false once it passes the last
                     // interface, which ends the loop.
-                    bool gotMoreData = SetupDiEnumDeviceInterfaces(hDevInfo, IntPtr.Zero, ref HidGuid, deviceInterfaceIndex, ref deviceInterfaceData);
+                    bool gotMoreData = SetupDiEnumDeviceInterfaces(hDevInfo, IntPtr.Zero, ref hidGuid, deviceInterfaceIndex, ref deviceInterfaceData);
                     if (!gotMoreData)
                     {
                         break;
@@ -134,7 +133,7 @@ namespace UsbUtils
                         DEVPROPKEY propkeyContainerID = new DEVPROPKEY();
                         // The property key is the fmtid and pid pair together; a lookup matches
                         // only when both match.
-                        propkeyContainerID.fmtid = new Guid((uint)0x8c7ed206, 0x3f8a, 0x4827, 0xB3, 0xAB, 0xAE, 0x9e, 0x1f, 0xae, 0xfc, 0x6c);
+                        propkeyContainerID.fmtid = new Guid(0x8c7ed206, 0x3f8a, 0x4827, 0xB3, 0xAB, 0xAE, 0x9e, 0x1f, 0xae, 0xfc, 0x6c);
                         propkeyContainerID.pid = 2;
                         // Only paths containing this substring are read and added; all other
                         // interfaces are skipped.
@@ -144,15 +143,14 @@ namespace UsbUtils
                             UInt64 propertyType;
                             // The container ID comes back as a GUID, which is 16 bytes, and new
                             // Guid(byte[]) needs exactly 16 bytes.
-                            Byte[] propertyBuffer = new byte[DIGCF_DEVICEINTERFACE];
-                            int propertyBufferSize = DIGCF_DEVICEINTERFACE; // It should be 16
-                            int requiredSizee;
+                            Byte[] propertyBuffer = new byte[16];
+                            int propertyBufferSize = propertyBuffer.Length;
+                            int propertyRequiredSize;
                             // GUID_DEVPROP_DEVICE_CONTAINER_ID	= 8c7ed206-3f8a-4827-b3ab-Ae9e1faefc6c
                             uint flags = 0;
-                            bool gotInfo = SetupDiGetDevicePropertyW(hDevInfo, ref deviceInfoData, ref propkeyContainerID, out propertyType, propertyBuffer, propertyBufferSize, out requiredSizee, flags);
+                            bool gotInfo = SetupDiGetDevicePropertyW(hDevInfo, ref deviceInfoData, ref propkeyContainerID, out propertyType, propertyBuffer, propertyBufferSize, out propertyRequiredSize, flags);
                             if (!gotInfo)
                             {
-                                int err = Marshal.GetLastWin32Error();
                                 // A failed property read skips only this interface; the ones after
                                 // it are still added.
                                 continue;
