@@ -26,8 +26,7 @@ namespace Garmevik
                     }
                     // The fraction is scaled to a byte and truncated, e.g. 0.5 * 255 = 127.5 gives
                     // alpha 127.
-                    byte newAlpha = (byte)(doubleAlpha * 255);
-                    color.A = newAlpha;
+                    color.A = (byte)(doubleAlpha * 255);
                     return color;
                 }
                 return null;

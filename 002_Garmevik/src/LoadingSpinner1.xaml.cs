@@ -1,4 +1,3 @@
-using Serilog;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -45,14 +45,14 @@ namespace Garmevik.Serilog.InAppLogger
         /// </summary>
         private System.Timers.Timer _reducingTimer;
 
-        public static readonly DependencyProperty InfoBrushProperty =
+        public static readonly DependencyProperty InformationBrushProperty =
             DependencyProperty.Register(
                 "InformationBrush",
                 typeof(Brush),
                 typeof(Serilogger),
                 new PropertyMetadata(new SolidColorBrush(Color.FromRgb(200, 200, 200))));
 
-        public static readonly DependencyProperty WarnBrushProperty =
+        public static readonly DependencyProperty WarningBrushProperty =
             DependencyProperty.Register(
                 "WarningBrush",
                 typeof(Brush),
@@ -84,14 +84,14 @@ namespace Garmevik.Serilog.InAppLogger
 
         public Brush InformationBrush
         {
-            get { return (Brush)GetValue(InfoBrushProperty); }
-            set { SetValue(InfoBrushProperty, value); }
+            get { return (Brush)GetValue(InformationBrushProperty); }
+            set { SetValue(InformationBrushProperty, value); }
         }
 
         public Brush WarningBrush
         {
-            get { return (Brush)GetValue(WarnBrushProperty); }
-            set { SetValue(WarnBrushProperty, value); }
+            get { return (Brush)GetValue(WarningBrushProperty); }
+            set { SetValue(WarningBrushProperty, value); }
         }
 
         public Brush ErrorBrush
@@ -161,7 +161,7 @@ namespace Garmevik.Serilog.InAppLogger
         {
             // System.Timers.Timer fires on a pool thread, so the document is touched only through
             // the dispatcher.
-            Application.Current.Dispatcher.Invoke((Action)(() =>
+            Application.Current.Dispatcher.Invoke(() =>
             {
                 var maxLogs = this.NumLines;
                 var currentLogs = this.LineCount();
@@ -172,19 +172,19 @@ namespace Garmevik.Serilog.InAppLogger
                 {
                     this.RemoveFirstLine();
                 }
-            }));
+            });
         }
 
         private void _headerMsgTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
             // Stopped so the header fades out once per message; LogToHeader starts it again.
             _headerMsgTimer.Stop();
-            Application.Current.Dispatcher.Invoke((Action)(() =>
+            Application.Current.Dispatcher.Invoke(() =>
             {
                 // Must be controllable so Stop(this) in LogToHeader can cancel a fade already
                 // running.
                 _sbFadeOut.Begin(this, isControllable: true);
-            }));
+            });
         }
         #endregion
 
@@ -195,7 +195,7 @@ namespace Garmevik.Serilog.InAppLogger
         public void LogToHeader(string message, LogEventLevel level)
         {
             // Emit can run on any thread, so all UI work here goes through the dispatcher.
-            Application.Current.Dispatcher.Invoke((Action)(() =>
+            Application.Current.Dispatcher.Invoke(() =>
             {
                 // Stopping both fades drops their animated opacity, so the new fade-in starts from
                 // the base value 0.
@@ -227,7 +227,7 @@ namespace Garmevik.Serilog.InAppLogger
                 _headerMsgTimer.Stop();
                 _headerMsgTimer.Start();
                 _sbFadeIn.Begin(this, isControllable: true);
-            }));
+            });
             
         }
 
@@ -249,11 +249,11 @@ namespace Garmevik.Serilog.InAppLogger
         {
             var firstLine = (Paragraph)LoggingBox.Document.Blocks.First();
             var num = 0;
-            foreach (Inline inin in firstLine.Inlines)
+            foreach (Inline inline in firstLine.Inlines)
             {
-                if (inin.GetType() == typeof(Run))
+                if (inline.GetType() == typeof(Run))
                 {
-                    if (((Run)inin).Text == "\n")
+                    if (((Run)inline).Text == "\n")
                     {
                         num++;
                     }
@@ -269,12 +269,10 @@ namespace Garmevik.Serilog.InAppLogger
         private void RemoveFirstLine()
         {
             var firstLine = (Paragraph)LoggingBox.Document.Blocks.First();
-            var itemsToRemove = new List<Inline>();
-            
             var num = 0;
-            foreach(Inline inin in firstLine.Inlines)
+            foreach(Inline inline in firstLine.Inlines)
             {
-                if(((Run)inin).Text == "\n")
+                if(((Run)inline).Text == "\n")
                 {
                     num++;
                     break;
