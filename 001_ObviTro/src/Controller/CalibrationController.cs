@@ -100,7 +100,7 @@ namespace ObviTro.Controller
             if (e.PropertyName != "LogicalValue") return;
 
             var calibration = _calibrationModel.Calibration;
-            var logicalValue = _calibrationModel?.CurrentlyCalibratingAxis?.HidAxis?.LogicalValue ?? null;
+            var logicalValue = _calibrationModel?.CurrentlyCalibratingAxis?.HidAxis?.LogicalValue;
             if (calibration == null || logicalValue == null) return;
 
             if (calibration.Max < logicalValue)

@@ -43,10 +43,10 @@ namespace ObviTro.Controller
             // check for consistent device types
             if (_canDeviceModel.CanNodes.Count > 0)
             {
-                int firstDeviveType = _canDeviceModel.CanNodes[0].BEHDeviceType.Value;
+                int firstDeviceType = _canDeviceModel.CanNodes[0].BEHDeviceType.Value;
                 foreach (CanNodeModel node in _canDeviceModel.CanNodes)
                 {
-                    if(node.InitialReadComplete && node.BEHDeviceType.Value != firstDeviveType)
+                    if(node.InitialReadComplete && node.BEHDeviceType.Value != firstDeviceType)
                     {
                         _canDeviceModel.InconsistentDeviceTypes = true;
                     }
@@ -215,7 +215,7 @@ namespace ObviTro.Controller
                 {
                     CanOpen canOpen = _canDeviceModel.CanOpen;
                     canOpen.SendNmt(canNodeModel.NodeId, NmtCommands.ResetNode);
-                } catch (Exception ex)
+                } catch (Exception)
                 {
                     // A failed reset on one node does not stop the resets of the nodes after it.
                     Serilog.Log.Debug("CAN interface already lost.. can't reset the node " + canNodeModel.NodeId.ToString());

@@ -85,7 +85,7 @@ namespace ObviTro.Controller
         /// </summary>
         private void GatherDirectInputInformation(Joystick joystick, DirectInputDeviceModel model)
         {
-            Dictionary<uint, int> rangeMap = new Dictionary<uint, int>();
+            Dictionary<uint, int> axisRegistryIdByCombinedHidUsage = new Dictionary<uint, int>();
 
             foreach (var deviceObject in _joystick.GetObjects())
             {
@@ -95,8 +95,8 @@ namespace ObviTro.Controller
                     // with usage 0x30 gives 0x00010030. Two axes with the same key make
                     // Dictionary.Add throw, and the catch in EstablishConnection handles that.
                     uint usage = (uint)((deviceObject.UsagePage << 16) + deviceObject.Usage);
-                    int actuatorNum = deviceObject.ObjectId.InstanceNumber;
-                    rangeMap.Add(usage, actuatorNum);
+                    int instanceNumber = deviceObject.ObjectId.InstanceNumber;
+                    axisRegistryIdByCombinedHidUsage.Add(usage, instanceNumber);
                 }
             }
 
@@ -106,7 +106,7 @@ namespace ObviTro.Controller
             // "VID_1234&PID_BEAD".
             string interfaceString = $"VID_{vendorId:X4}&PID_{productId:X4}";
 
-            model.SetDirectInputInformation(rangeMap, interfaceString);
+            model.SetDirectInputInformation(axisRegistryIdByCombinedHidUsage, interfaceString);
             Serilog.Log.Information("Gathering DirectInput information finished");
         }
 

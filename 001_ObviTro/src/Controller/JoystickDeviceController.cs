@@ -13,8 +13,6 @@ namespace ObviTro.Controller
     /// </summary>
     public class JoystickDeviceController : IDisposable
     {
-        private RegistryController _registryController;
-        private JoystickDiscoveryService _discoveryService;
         /// <summary>
         /// Controller instance for the USB-HID device
         /// </summary>
@@ -138,12 +136,12 @@ namespace ObviTro.Controller
             Log.Debug("Device with correct serial number enumerated on the bus");
             Log.Debug("Attempting to swap the device in the model");
 
-            // The returned retry count is passed to subscribers through the event.
-            int retries = DiscoveryService.SwapRegisteredDevice(_deviceModel, newFoundDevice);
+            // The returned index is passed to subscribers through the event.
+            int index = DiscoveryService.SwapRegisteredDevice(_deviceModel, newFoundDevice);
             // If you dont do this the UI is not refreshed
             this.RequestSpecificDeviceSelected?.Invoke(
                 this,
-                new RequestSpecificDeviceEventArgs(retries));
+                new RequestSpecificDeviceEventArgs(index));
             Log.Debug("Restart device discovery service");
             // Discovery resumes only after the swap and the event.
             DiscoveryService.Run();
@@ -191,11 +189,11 @@ namespace ObviTro.Controller
             Log.Debug("Device with correct serial number enumerated on the bus");
             Log.Debug("Attempting to swap the device in the model");
 
-            int retries = DiscoveryService.SwapRegisteredDevice(_deviceModel, newFoundDevice);
+            int index = DiscoveryService.SwapRegisteredDevice(_deviceModel, newFoundDevice);
             // If you dont do this the UI is not refreshed
             this.RequestSpecificDeviceSelected?.Invoke(
                 this,
-                new RequestSpecificDeviceEventArgs(retries));
+                new RequestSpecificDeviceEventArgs(index));
             Log.Debug("Restart device discovery service");
             DiscoveryService.Run();
         }

@@ -283,11 +283,11 @@ namespace ObviTro.Controller
             device = null;
             List<JoystickDeviceModel> discoveredDevices = DiscoverDevices();
 
-            foreach (JoystickDeviceModel moreDevice in discoveredDevices)
+            foreach (JoystickDeviceModel discoveredDevice in discoveredDevices)
             {
-                if(moreDevice.IsVelmetoDevice && moreDevice.CanDeviceModel.SerialNumber == serialNumber)
+                if(discoveredDevice.IsVelmetoDevice && discoveredDevice.CanDeviceModel.SerialNumber == serialNumber)
                 {
-                    device = moreDevice;
+                    device = discoveredDevice;
                     return true;
                 }
             }

@@ -23,32 +23,32 @@ namespace ObviTro.Controller
         /// <summary>
         /// Matches exact lowercase names only. Any other value, including null, gives None.
         /// </summary>
-        public static ObviTro.Model.Enum.LogLevel GetLogLevel(string arg) {
+        public static LogLevel GetLogLevel(string arg) {
             if (arg == "verbose")
             {
-                return ObviTro.Model.Enum.LogLevel.Verbose;
+                return LogLevel.Verbose;
             }
             if (arg == "debug")
             {
-                return ObviTro.Model.Enum.LogLevel.Debug;
+                return LogLevel.Debug;
             }
             if (arg == "info")
             {
-                return ObviTro.Model.Enum.LogLevel.Info;
+                return LogLevel.Info;
             }
             if (arg == "warning")
             {
-                return ObviTro.Model.Enum.LogLevel.Warning;
+                return LogLevel.Warning;
             }
             if (arg == "error")
             {
-                return ObviTro.Model.Enum.LogLevel.Error;
+                return LogLevel.Error;
             }
             if (arg == "fatal")
             {
-                return ObviTro.Model.Enum.LogLevel.Fatal;
+                return LogLevel.Fatal;
             }
-            return ObviTro.Model.Enum.LogLevel.None;
+            return LogLevel.None;
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace ObviTro.Controller
                         break;
                 }
 
-                if (Debugger.IsAttached == true)
+                if (Debugger.IsAttached)
                 {
                     // With a debugger attached, output goes to the debug window instead of the
                     // console.

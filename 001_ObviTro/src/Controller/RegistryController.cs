@@ -42,27 +42,27 @@ namespace ObviTro.Controller
 
             // https://stackoverflow.com/questions/36143153/how-to-enable-access-to-the-registry-on-windows-10
             // https://stackoverflow.com/questions/35406366/registry-query-permission-issues
-            using (RegistryKey rootHive = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(calibrationRegPath, true))
+            using (RegistryKey calibrationKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(calibrationRegPath, true))
             {
-                if (rootHive == null)
+                if (calibrationKey == null)
                 {
                     return null;
                 }
-                foreach (string subHivName in rootHive.GetSubKeyNames())
+                foreach (string subKeyName in calibrationKey.GetSubKeyNames())
                 {
-                    RegistryKey subHiv = rootHive.OpenSubKey(subHivName, true);
-                    if (subHiv != null)
+                    RegistryKey subKey = calibrationKey.OpenSubKey(subKeyName, true);
+                    if (subKey != null)
                     {
-                        byte[] value = subHiv.GetValue("GUID") as byte[];
+                        byte[] value = subKey.GetValue("GUID") as byte[];
                         if (value != null && bytes.SequenceEqual(value))
                         {
-                            return subHiv;
+                            return subKey;
                         }
                         else
                         {
                             // Non-matching subkeys are disposed here. Only the returned match
                             // stays open.
-                            subHiv.Dispose();
+                            subKey.Dispose();
                         }
                     }
                 }
@@ -134,17 +134,17 @@ namespace ObviTro.Controller
                     // used when reading it back. The writable key handle is kept by the new
                     // RegistryAxisModel.
                     RegistryKey axisKey = regInstance.CreateSubKey("Type\\Axes\\" + axisRegistryNumber.ToString(CultureInfo.InvariantCulture), true);
-                    RegistryAxisModel newRegisryAxisModel = new RegistryAxisModel(axisRegistryNumber, axisKey);
+                    RegistryAxisModel newRegistryAxisModel = new RegistryAxisModel(axisRegistryNumber, axisKey);
 
                     // try to set nice default values matching the hid axis input
-                    newRegisryAxisModel.Calibration.Min = hidAxisModel.LogicalRange.Minimum;
-                    newRegisryAxisModel.Calibration.Max = hidAxisModel.LogicalRange.Maximum;
+                    newRegistryAxisModel.Calibration.Min = hidAxisModel.LogicalRange.Minimum;
+                    newRegistryAxisModel.Calibration.Max = hidAxisModel.LogicalRange.Maximum;
                     // Center is the midpoint of the logical range. For example, Min 0 and Max 1000
                     // give 500, and Min -100 and Max 100 give 0.
-                    newRegisryAxisModel.Calibration.Center = (newRegisryAxisModel.Calibration.Max - newRegisryAxisModel.Calibration.Min) / 2 + newRegisryAxisModel.Calibration.Min;
+                    newRegistryAxisModel.Calibration.Center = (newRegistryAxisModel.Calibration.Max - newRegistryAxisModel.Calibration.Min) / 2 + newRegistryAxisModel.Calibration.Min;
 
-                    deviceRegistryDeviceModel.AxisList.Add(newRegisryAxisModel);
-                    deviceRegistryDeviceModel.AxisModelByDInputId.Add(axisRegistryNumber, newRegisryAxisModel);
+                    deviceRegistryDeviceModel.AxisList.Add(newRegistryAxisModel);
+                    deviceRegistryDeviceModel.AxisModelByDInputId.Add(axisRegistryNumber, newRegistryAxisModel);
                 }
             }
         }
@@ -161,14 +161,14 @@ namespace ObviTro.Controller
                 // Store registry in a list and for line matching
                 if (axesKey != null)
                 {
-                    foreach (string subHivName in axesKey.GetSubKeyNames())
+                    foreach (string subKeyName in axesKey.GetSubKeyNames())
                     {
-                        RegistryKey axisKey = axesKey.OpenSubKey(subHivName, true);
+                        RegistryKey axisKey = axesKey.OpenSubKey(subKeyName, true);
                         if (axisKey != null)
                         {
                             // A subkey name that is not an integer throws FormatException here.
                             // This ends the read for the remaining axes, and the caller logs it.
-                            int axisNumber = int.Parse(subHivName);
+                            int axisNumber = int.Parse(subKeyName);
                             RegistryAxisModel axisModel = new RegistryAxisModel(axisNumber, axisKey);
                             device.RegistryDeviceModel.AxisList.Add(axisModel);
                             device.RegistryDeviceModel.AxisModelByDInputId.Add(axisNumber, axisModel);

@@ -86,7 +86,7 @@ namespace ObviTro.Controller
         /// </summary>
         private void DetectDeviceInputs(HidDeviceModel hidDeviceModel, ReportDescriptor reportDescriptor)
         {
-            CoolieHatModel cooliehat = null;
+            CoolieHatModel coolieHat = null;
             List<HidAxisModel> axesList = new List<HidAxisModel>();
             List<ButtonModel> buttonsList = new List<ButtonModel>();
             List<HidUsage> notFoundUsages = new List<HidUsage>();
@@ -130,20 +130,20 @@ namespace ObviTro.Controller
                             }
 
                             // The first dynamic-value usage on an allowed page decides the item. A
-                            // hat switch is kept as the single cooliehat, so a later hat replaces
+                            // hat switch is kept as the single coolieHat, so a later hat replaces
                             // an earlier one.
-                            HidUsage usage1 = usages.FirstOrDefault((hidUsage) => hidUsage.Types.HasFlag(UsageType.DynamicValue) && AllowedAxisUsagePages.Contains(hidUsage.UsagePageCode));
-                            if (usage1 != null)
+                            HidUsage axisUsage = usages.FirstOrDefault((hidUsage) => hidUsage.Types.HasFlag(UsageType.DynamicValue) && AllowedAxisUsagePages.Contains(hidUsage.UsagePageCode));
+                            if (axisUsage != null)
                             {
-                                if (usage1 == UsagePageGenericDesktopControls.HatSwitch)
+                                if (axisUsage == UsagePageGenericDesktopControls.HatSwitch)
                                 {
-                                    cooliehat = new CoolieHatModel(usage1.Usage + ((UInt32)usage1.UsagePageCode << 16), new Range(inputItem.LogicalMinimum, inputItem.LogicalMaximum), usage1.Description);
+                                    coolieHat = new CoolieHatModel(axisUsage.Usage + ((UInt32)axisUsage.UsagePageCode << 16), new Range(inputItem.LogicalMinimum, inputItem.LogicalMaximum), axisUsage.Description);
                                 }
                                 else
                                 {
                                     // The key is rebuilt in the combined page<<16 | usage format,
                                     // so it matches the raw usages looked up when reports arrive.
-                                    HidAxisModel axis = new HidAxisModel(usage1.Usage + ((UInt32)usage1.UsagePageCode << 16), new Range(inputItem.LogicalMinimum, inputItem.LogicalMaximum), usage1.Description);
+                                    HidAxisModel axis = new HidAxisModel(axisUsage.Usage + ((UInt32)axisUsage.UsagePageCode << 16), new Range(inputItem.LogicalMinimum, inputItem.LogicalMaximum), axisUsage.Description);
                                     axesList.Add(axis);
                                 }
                             }
@@ -151,7 +151,7 @@ namespace ObviTro.Controller
                     }
                 }
             }
-            hidDeviceModel.SetDeviceHidInputLayout(axesList, cooliehat, buttonsList, notFoundUsages);
+            hidDeviceModel.SetDeviceHidInputLayout(axesList, coolieHat, buttonsList, notFoundUsages);
         }
         #endregion
 

@@ -27,7 +27,7 @@ namespace ObviTro.Model
         FFBEffectCategory _effectCategory;
         double _duration;
         double _gain;
-        double _apmplitude;
+        double _amplitude;
         double _fadeIn;
         double _fadeOut;
         double _direction;
@@ -230,11 +230,11 @@ namespace ObviTro.Model
         {
             get
             {
-                return _apmplitude;
+                return _amplitude;
             }
             set
             {
-                _apmplitude = value;
+                _amplitude = value;
                 RaisePropertyChangedEvent(nameof(Amplitude));
             }
         }

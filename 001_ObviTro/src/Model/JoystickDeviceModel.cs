@@ -172,8 +172,8 @@ namespace ObviTro.Model
                     var registryAxis = GetRegistryAxisModel(axis);
                     if(registryAxis != null)
                     {
-                        var hidAxis = new DeviceAxisModel(axis, registryAxis);
-                        _axes.Add(hidAxis);
+                        var deviceAxis = new DeviceAxisModel(axis, registryAxis);
+                        _axes.Add(deviceAxis);
                     }
                 }
             ModelUpdated?.Invoke(this, EventArgs.Empty);

@@ -38,7 +38,7 @@ namespace ObviTro.ViewModel
         public bool IsMainAxis => _axisModel.HidAxis.IsMainAxis;
         public bool IsNotMainAxis => !IsMainAxis;
 
-        public int RawValue => (int)_axisModel.HidAxis.LogicalValue;
+        public int RawValue => _axisModel.HidAxis.LogicalValue;
         /// <summary>
         /// The calibrated value times 200: 0.5 gives 100 and 1.0 gives 200. Without a calibration
         /// it is 100, the same as a calibrated 0.5.

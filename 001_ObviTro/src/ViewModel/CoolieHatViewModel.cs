@@ -30,12 +30,12 @@ namespace ObviTro.ViewModel
                 else
                 {
                     // Update Crosshair
-                    var v = (axis.LogicalValue - axis.LogicalRange.Minimum) * 360.0 / (axis.LogicalRange.Maximum - axis.LogicalRange.Minimum + 1) + 270.0;
+                    var angle = (axis.LogicalValue - axis.LogicalRange.Minimum) * 360.0 / (axis.LogicalRange.Maximum - axis.LogicalRange.Minimum + 1) + 270.0;
                     // The range is split into (max - min + 1) equal angle steps, starting at 270°.
                     // For range 0..7, value 0 gives 270°, so X = 50 and Y = 0. Value 2 gives 360°,
                     // so X = 100 and Y = 50.
-                    YPos = Math.Sin(v / 180.0 * Math.PI) * RADIUS + CENTER_POS;
-                    XPos = Math.Cos(v / 180.0 * Math.PI) * RADIUS + CENTER_POS;
+                    YPos = Math.Sin(angle / 180.0 * Math.PI) * RADIUS + CENTER_POS;
+                    XPos = Math.Cos(angle / 180.0 * Math.PI) * RADIUS + CENTER_POS;
                     HasValue = true;
                 }
             });

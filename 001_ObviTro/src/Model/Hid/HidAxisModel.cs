@@ -13,20 +13,20 @@ namespace ObviTro.Model.Hid
         /// lookups.
         /// </summary>
         public uint UsageCombined;
-        int _logivalValue;
+        int _logicalValue;
 
         public int LogicalValue
         {
-            get { return _logivalValue; }
+            get { return _logicalValue; }
             set
             {
                 // Skips the event when unchanged, so repeated identical input reports cause no UI
                 // updates.
-                if (_logivalValue == value)
+                if (_logicalValue == value)
                 {
                     return;
                 }
-                _logivalValue = value;
+                _logicalValue = value;
                 RaisePropertyChangedEvent(nameof(LogicalValue));
             }
         }

@@ -3,10 +3,6 @@ using System.Windows.Controls;
 
 namespace ObviTro.View.Controls
 {
-    using System.Windows;
-    using System.Windows.Controls;
-
-
     /// <summary>
     /// Draws nothing of its own; its whole look comes from the template its style supplies.
     /// </summary>

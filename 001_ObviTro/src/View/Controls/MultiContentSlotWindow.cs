@@ -5,12 +5,6 @@ using Serilog;
 
 namespace ObviTro.View.Controls
 {
-    using System;
-    using System.Windows;
-    using System.Windows.Controls;
-
-    using Serilog;
-
     /// <summary>
     /// The template must name its presenters exactly so, or the matching field stays null.
     /// </summary>
