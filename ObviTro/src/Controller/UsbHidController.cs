@@ -130,7 +130,7 @@ namespace ObviTro.Controller
                             }
 
                             // The first dynamic-value usage on an allowed page decides the item. A
-                            // hat switch is kept as the single coolieHat, so a later hat replaces
+                            // hat switch is kept as the single coolie hat, so a later hat replaces
                             // an earlier one.
                             HidUsage axisUsage = usages.FirstOrDefault((hidUsage) => hidUsage.Types.HasFlag(UsageType.DynamicValue) && AllowedAxisUsagePages.Contains(hidUsage.UsagePageCode));
                             if (axisUsage != null)
